@@ -1,0 +1,21 @@
+using DrareTor.Modelos.AppSystem;
+using System;
+using System.Configuration;
+
+namespace DrareTor.Helpers
+{
+    public static class GlobalVars
+    {
+
+        public static Usuario user;
+        public static string FilesDir = ConfigurationManager.AppSettings["FilesDir"].ToString();
+      
+        public static string UrlApi = ConfigurationManager.AppSettings["UrlApi"].ToString();
+        public static string _authorization = "";
+       
+        public static DateTime fechaChecadorlup = DateTime.MinValue;
+      
+        public static bool continuarService = false;
+
+    }
+}

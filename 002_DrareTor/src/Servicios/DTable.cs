@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.Serialization;
+using System.ServiceModel;
+
+namespace DrareTor.Servicios
+{
+    /// <summary>
+    /// Result wrapper sent over WCF: a table together with a message, a return code and a success
+    /// flag.
+    /// </summary>
+    [DataContract]
+    public class DTable
+    {
+        System.Data.DataTable m_Tabla;
+        String m_Mensaje;
+        Int32 m_CveRetorno;
+        Boolean m_Retorno;
+
+        [DataMember]
+        public System.Data.DataTable Tabla
+        {
+            get { return m_Tabla; }
+            set { m_Tabla = value; }
+        }
+
+        [DataMember]
+        public String Mensaje
+        {
+            get { return m_Mensaje; }
+            set { m_Mensaje = value; }
+        }
+        [DataMember]
+        public Int32 CveRetorno
+        {
+            get { return m_CveRetorno; }
+            set { m_CveRetorno = value; }
+        }
+        [DataMember]
+        public Boolean Retorno
+        {
+            get { return m_Retorno; }
+            set { m_Retorno = value; }
+        }
+    }
+
+}

@@ -1,0 +1,9 @@
+namespace MivoZo.Data.Externa.PV
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    class ClsEstadoServicio
+    {
+    }
+}

@@ -117,6 +117,55 @@ namespace DalleTo.Application.Servicio.WCF
             return RS?.Result;
         }
 
+        /// <summary>
+        /// Checadores vinculados al personal en la BD local
+        /// </summary>
+        /// <param name="CvePersonal">Clave del Personal, -1 todos</param>
+        /// <param name="CveEmpresa">Clave de la Empresa, -1 todas</param>
+        /// <param name="CveChecador">Clave del Checador, -1 todos</param>
+        /// <returns>Listado de los vinculos Personal-Checador</returns>
+        public List<PersonalChecadorsqliteModel> GetChecadorEmpleado(int CvePersonal = -1, int CveEmpresa = -1, int CveChecador = -1)
+        {
+            using (SqlLiteBase sqlLiteBase = new SqlLiteBase(null))
+            {
+                UtileriasSqlite conLocBD = new UtileriasSqlite(sqlLiteBase);
+                var lista = conLocBD.GETpersonalChecador(CvePersonal);
+                return lista?.FindAll(x => (CveEmpresa == -1 || x.CveEmpresa == CveEmpresa) && (CveChecador == -1 || x.CveChecador == CveChecador));
+            }
+        }
+
+        /// <summary>
+        /// Reemplaza los checadores vinculados a un personal
+        /// </summary>
+        /// <param name="CveUsuario">Clave del Usuario que modifica</param>
+        /// <param name="CveEmpresa">Clave de la Empresa</param>
+        /// <param name="CvePersonal">Clave del Personal</param>
+        /// <param name="CveChecadores">Checadores que quedan vinculados</param>
+        /// <returns>true si se guardaron todos los vinculos</returns>
+        public bool UpChecadorEmpleado(int CveUsuario, int CveEmpresa, int CvePersonal, List<PersonalChecadorUPsqliteModel> CveChecadores)
+        {
+            using (SqlLiteBase sqlLiteBase = new SqlLiteBase(null))
+            {
+                UtileriasSqlite conLocBD = new UtileriasSqlite(sqlLiteBase);
+                bool sw = conLocBD.DeletePersonalChecador(CvePersonal);
+                foreach (var item in CveChecadores ?? new List<PersonalChecadorUPsqliteModel>())
+                {
+                    sw &= conLocBD.AddPersonalChecador(new PersonalChecadorsqliteModel()
+                    {
+                        CvePersonal = CvePersonal,
+                        CveEmpresa = CveEmpresa,
+                        CveChecador = item.CveChecador,
+                        id = item.id,
+                        CveUsuarioModifico = CveUsuario,
+                        checadorporvincular = 1,
+                        Huellaporvincular = -1,
+                        estatus = 1
+                    });
+                }
+                return sw;
+            }
+        }
+
         #endregion
 
         #region "Gestion de Personal Propias del Sistema"
@@ -154,7 +203,7 @@ namespace DalleTo.Application.Servicio.WCF
                     foreach (var item in RSPERSON.Result)
                     {
                         PersonalsqliteModel p = new PersonalsqliteModel();
-                        p.CvePersonal = item.CveUsuario.ToString().ToEntero();
+                        p.CvePersonal = item.CvePersonal.ToString().ToEntero();
                         p.CveEmpresa = item.CveEmpresa.ToString().ToEntero();
                         p.cveSubProyecto = item.CveSubProyecto.ToString().ToEntero();
                         p.Codigo = item.Codigo;
@@ -179,6 +228,25 @@ namespace DalleTo.Application.Servicio.WCF
                 list = null;
             }
             return list;
+        }
+
+        /// <summary>
+        /// Guarda la huella del personal en la BD local, "" la borra
+        /// </summary>
+        /// <param name="CveUsuario">Clave del Usuario que modifica</param>
+        /// <param name="CveEmpresa">Clave de la Empresa</param>
+        /// <param name="CvePersonal">Clave del Personal</param>
+        /// <param name="Huella">Plantilla de la huella en Base64</param>
+        /// <returns>false si el personal no existe en la BD local</returns>
+        public bool SetEmpleadoHuella(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella)
+        {
+            using (SqlLiteBase sqlLiteBase = new SqlLiteBase(null))
+            {
+                UtileriasSqlite conLocBD = new UtileriasSqlite(sqlLiteBase);
+                var personal = conLocBD.GETpersonal(CvePersonal);
+                if (personal == null || personal.Count == 0) return false;
+                return conLocBD.UpdatePersonal(CvePersonal, -1, Huella ?? "", CveUsuario, -1);
+            }
         }
 
         #endregion

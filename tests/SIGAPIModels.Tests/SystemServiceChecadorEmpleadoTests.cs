@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using DalleTo.Application.Conexiones.Local;
 using DalleTo.Application.Conexiones.Local.LocalReference;
 using DalleTo.Application.Servicio.WCF;
-using DalleTo.Helpers;
-using DalleTo.Helpers.Conexiones.LocalSQLite;
 using Xunit;
 
 namespace SIGAPIModels.Tests
@@ -15,35 +11,21 @@ namespace SIGAPIModels.Tests
     /// </summary>
     public class SystemServiceChecadorEmpleadoTests : IDisposable
     {
-        private readonly string dir;
-
-        public SystemServiceChecadorEmpleadoTests()
-        {
-            dir = Path.Combine(Path.GetTempPath(), "dalleto-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-            Directory.CreateDirectory(dir);
-            ModVars.FilesDir = dir;
-            ModVars.ServiceBD = "";
-        }
+        private readonly Entorno entorno = new Entorno();
 
         public void Dispose()
         {
-            Directory.Delete(dir, true);
+            entorno.Dispose();
         }
 
         private static void AgregaPersonal(int cvePersonal)
         {
-            using (SqlLiteBase sqlLiteBase = new SqlLiteBase(null))
-            {
-                new UtileriasSqlite(sqlLiteBase).AddPersonal(new PersonalsqliteModel { CvePersonal = cvePersonal, CveEmpresa = 119, Nombre = "Ana", Huella = "", Huellaporvincular = -1, estatus = 1 });
-            }
+            Entorno.Local(bd => bd.AddPersonal(new PersonalsqliteModel { CvePersonal = cvePersonal, CveEmpresa = 119, Nombre = "Ana", Huella = "", Huellaporvincular = -1, estatus = 1 }));
         }
 
         private static PersonalsqliteModel LeePersonal(int cvePersonal)
         {
-            using (SqlLiteBase sqlLiteBase = new SqlLiteBase(null))
-            {
-                return new UtileriasSqlite(sqlLiteBase).GETpersonal(cvePersonal)[0];
-            }
+            return Entorno.Local(bd => bd.GETpersonal(cvePersonal))[0];
         }
 
         [Fact]

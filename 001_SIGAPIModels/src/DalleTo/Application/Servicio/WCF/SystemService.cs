@@ -267,7 +267,7 @@ namespace DalleTo.Application.Servicio.WCF
             }
             PlaneacionAPI planeacionAPI = new PlaneacionAPI("", Token);
             
-            return planeacionAPI.GetSubProyectos(parames).Result;
+            return planeacionAPI.GetSubProyectos(parames)?.Result;
             
         }
         #endregion

@@ -1,13 +1,19 @@
 using DalleTo.Application.Servicio.WCF;
 using DalleTo.Helpers;
+using DrareTor.ChecadorController;
+using DrareTor.Conexion.Local;
+using DrareTor.Conexion.Local.Estructura;
+using DrareTor.Conexion.SIG;
 using DrareTor.Helpers;
+using DrareTor.Helpers.GARVOVANSqlite;
+using DrareTor.Modelos.AppSystem;
 using DrareTor.Servicios;
 using System;
 using System.ComponentModel;
 using System.Configuration;
 using System.ServiceModel;
 using System.ServiceProcess;
-using System.Timers;
+using SIGAPI.Models.RH.Request;
 
 namespace DrareTor
 {
@@ -60,8 +66,13 @@ namespace DrareTor
         }
 
 
+        /// <summary>
+        /// Inicia sesión en SIGAPI con la cuenta del servicio y fija el usuario y su empresa
+        /// </summary>
         public void Sig_Service()
         {
+            var login = new UsuarioSIG("").Login(BaseSIG.CuentaSIG).Result;
+            GlobalVars.user = new Usuario() { CveUsuario = (int)login.CveUsuario, CveEmpresa = (int)login.CveEmpresa, Nombre = login.Nombre };
         }
 
         /// <summary>
@@ -69,7 +80,21 @@ namespace DrareTor
         /// </summary>
         public void Service_sig()
         {
-
+            // Crea la base de datos de la empresa y la llena con los checadores y el personal de SIGAPI
+            using (SqlLiteBase db = new SqlLiteBase())
+            {
+                SqlLitestructura.EstructuraBDEmpresas(db);
+                RHRepository rh = new RHRepository(db);
+                RHSIG sigRH = new RHSIG("");
+                var checadores = sigRH.GetChecadores(new RequestGetChecadoresModel() { cveChecador = -1, cveSubProyecto = -1, estatus = -1, cveEmpresa = GlobalVars.user.CveEmpresa });
+                if (checadores != null && checadores.Result != null && rh.DeleteAllChecadores())
+                    checadores.Result.ForEach(item => rh.AddChecadores(item));
+                var personal = sigRH.GetPersonal(new RequestGetPersonal() { CveEmpresa = GlobalVars.user.CveEmpresa });
+                if (personal != null && personal.Result != null && rh.DeleteAllPersonal())
+                    personal.Result.ForEach(item => rh.AddPersonal(item));
+            }
+            // Envío de los registros de los checadores a SIGAPI
+            LogicChecador.SyncLocaldato();
         }
 
         protected override void OnStart(string[] args)
@@ -82,8 +107,9 @@ namespace DrareTor
                 Service_sig();
                 iniciarServiciosWCF();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Mod.GuardaLog(ex, "Error al iniciar el servicio", LogsNames.Log);
             }
         }
 

@@ -83,9 +83,7 @@ namespace DrareTor.Servicios
                     if (item.cveChecador == cveChecador)
                     {
                         ApiZKTeco apiZK = new ApiZKTeco(item.iPLocal, Helpers.Mod.ToEntero(item.puerto));
-                        // The card number is always sent as "0"; the sCardnumber argument is not
-                        // used.
-                        var addresponse = apiZK.AddChecadorEmpleado(personal, "0");
+                        var addresponse = apiZK.AddChecadorEmpleado(personal, sCardnumber);
                         if (addresponse != null)
                         {
                             if (addresponse.IsSuccess)

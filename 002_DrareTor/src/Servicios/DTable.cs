@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Xml.Serialization;
 
 namespace DrareTor.Servicios
 {
@@ -9,6 +10,7 @@ namespace DrareTor.Servicios
     /// flag.
     /// </summary>
     [DataContract]
+    [XmlType(Namespace = "http://schemas.datacontract.org/2004/07/ServicioWindows.Microsoft.ServiceModel.Samples")]
     public class DTable
     {
         System.Data.DataTable m_Tabla;
@@ -17,6 +19,7 @@ namespace DrareTor.Servicios
         Boolean m_Retorno;
 
         [DataMember]
+        [XmlElement(Order = 3)]
         public System.Data.DataTable Tabla
         {
             get { return m_Tabla; }
@@ -24,18 +27,21 @@ namespace DrareTor.Servicios
         }
 
         [DataMember]
+        [XmlElement(Order = 1)]
         public String Mensaje
         {
             get { return m_Mensaje; }
             set { m_Mensaje = value; }
         }
         [DataMember]
+        [XmlElement(Order = 0)]
         public Int32 CveRetorno
         {
             get { return m_CveRetorno; }
             set { m_CveRetorno = value; }
         }
         [DataMember]
+        [XmlElement(Order = 2)]
         public Boolean Retorno
         {
             get { return m_Retorno; }

@@ -1,12 +1,10 @@
 using DalleTo.Helpers;
-using DrareTor.GARVOVANGlobal;
 using DrareTor.Conexion.Local;
 using DrareTor.Helpers;
 using DrareTor.Helpers.GARVOVANSqlite;
 using SIGAPI.Models;
 using DrareTor.Modelos;
 using DrareTor.Modelos.Checador;
-using DrareTor.Modelos.Usuario;
 using System.Collections.Generic;
 using System.ServiceModel;
 using SIGAPI.Models.RH.Response;

@@ -1,5 +1,3 @@
-using DrareTor.Models.PlaneacionModels;
-
 namespace DrareTor.Conexion.Local
 {
     /// <summary>

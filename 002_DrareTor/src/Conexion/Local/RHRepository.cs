@@ -340,7 +340,7 @@ namespace DrareTor.Conexion.Local
                 bd.command.Parameters.Add(new SQLiteParameter("@Jornada", personal.Jornada == null ? "" : personal.Jornada));
                 bd.command.Parameters.Add(new SQLiteParameter("@ClaveTipoJornada", personal.ClaveTipoJornada));
                 bd.command.Parameters.Add(new SQLiteParameter("@CveClienteAsignado", personal.CveClienteAsignado));
-                bd.command.Parameters.Add(new SQLiteParameter("@ClienteAsignado", personal.ClienteAsignado));
+                bd.command.Parameters.Add(new SQLiteParameter("@ClienteAsignado", personal.ClienteAsignado == null ? "" : personal.ClienteAsignado));
                 bd.command.Parameters.Add(new SQLiteParameter("@CveSubProyecto", personal.CveSubProyecto));
                 bd.command.Parameters.Add(new SQLiteParameter("@SubProyecto", personal.SubProyecto == null ? "" : personal.SubProyecto));
                 bd.command.Parameters.Add(new SQLiteParameter("@CveProyecto", personal.CveProyecto));
@@ -383,6 +383,9 @@ namespace DrareTor.Conexion.Local
                 bd.command.Parameters.Add(new SQLiteParameter("@esTemporal", personal.EsTemporal));
                 bd.command.Parameters.Add(new SQLiteParameter("@RFCValidado", personal.RFCValidado));
                 bd.command.Parameters.Add(new SQLiteParameter("@MaiReciboNomina", personal.MaiReciboNomina == null ? "" : personal.MaiReciboNomina));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveTipodeSalario", -1));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveChecador", personal.CveChecador));
+                bd.command.Parameters.Add(new SQLiteParameter("@ChecadorID", personal.ChecadorID));
 
                 bd.ExecuteNonQuery();
                 result = true;

@@ -4,6 +4,7 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using DrareTor.Helpers;
+using Microsoft.IdentityModel.JsonWebTokens;
 using Newtonsoft.Json;
 using SIGAPI.Models;
 using SIGAPI.Models.Request;
@@ -21,6 +22,26 @@ namespace DrareTor.Conexion.SIG
         /// Read on each request, so a token refreshed by any instance is used by all of them.
         /// </summary>
         private string authorization => GlobalVars._authorization;
+        /// <summary>
+        /// Cuenta con la que el servicio inicia sesión en SIGAPI.
+        /// </summary>
+        public static SIGAPI.RequestLogin CuentaSIG => new SIGAPI.RequestLogin()
+        {
+            UserName = "usuario.demo",
+            Password = "YOUR_PASSWORD",
+            CveEmpresa = 119
+        };
+        /// <summary>
+        /// Vencimiento (UTC) del token guardado; la fecha mínima si no hay token o no se puede leer.
+        /// </summary>
+        private DateTime GetTokenExpirationValue
+        {
+            get
+            {
+                try { return new JsonWebToken(authorization).ValidTo; }
+                catch (Exception) { return DateTime.MinValue; }
+            }
+        }
 
         /// <summary>
         /// When left empty, the route comes from the class name.
@@ -69,12 +90,7 @@ namespace DrareTor.Conexion.SIG
                         {
                             HttpResponseMessage response = new HttpResponseMessage();
                             
-                            SIGAPI.RequestLogin req = new SIGAPI.RequestLogin()
-                            {
-                                UserName = "usuario.demo",
-                                Password = "YOUR_PASSWORD",
-                                CveEmpresa = 119
-                            };
+                            SIGAPI.RequestLogin req = CuentaSIG;
                             // Sign-in always uses the Usuario controller, whatever RouteController
                             // is.
                             response =

@@ -20,8 +20,8 @@ namespace DrareTor.Conexion.SIG
 
         public ResponseModel<List<ResponseSubProyectoUsuario>> GetSubProyectos(RequestSubProyectoUsuario parames)
         {
-            // Posts to "api/Planeacion/Login". A failed call returns null rather than throwing.
-            return getData<ResponseModel<List<ResponseSubProyectoUsuario>>>("Login", parames);
+            // Posts to "api/Planeacion/GetSubProyectos". A failed call returns null rather than throwing.
+            return getData<ResponseModel<List<ResponseSubProyectoUsuario>>>("GetSubProyectos", parames);
 
         }
     }

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MivoZo.PV.Views;
 using MivoZo.Views.RelojChecador.Views;
 
 namespace MivoZo
@@ -10,7 +9,6 @@ namespace MivoZo
         [STAThread]
         static void Main()
         {
-            Application.SetHighDpiMode(HighDpiMode.SystemAware);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // The main time-clock screen opens only after the login dialog returns OK; any other

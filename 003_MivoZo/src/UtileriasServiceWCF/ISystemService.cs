@@ -49,6 +49,18 @@ namespace UtileriasServiceWCF
     [OperationContract(Action = "http://tempuri.org/ISystemService/GetChecadores", ReplyAction = "http://tempuri.org/ISystemService/GetChecadoresResponse")]
     Task<ResponseGetChecadoresModel[]> GetChecadoresAsync(int CveUsuario, int cveSubProyecto, int CveEmpresa);
 
+    [OperationContract(Action = "http://tempuri.org/ISystemService/UpChecadorEmpleado", ReplyAction = "http://tempuri.org/ISystemService/UpChecadorEmpleadoResponse")]
+    bool UpChecadorEmpleado(int CveUsuario, int CveEmpresa, int CvePersonal, PersonalChecadorUPsqliteModel[] CveChecadores);
+
+    [OperationContract(Action = "http://tempuri.org/ISystemService/UpChecadorEmpleado", ReplyAction = "http://tempuri.org/ISystemService/UpChecadorEmpleadoResponse")]
+    Task<bool> UpChecadorEmpleadoAsync(int CveUsuario, int CveEmpresa, int CvePersonal, PersonalChecadorUPsqliteModel[] CveChecadores);
+
+    [OperationContract(Action = "http://tempuri.org/ISystemService/SetEmpleadoHuella", ReplyAction = "http://tempuri.org/ISystemService/SetEmpleadoHuellaResponse")]
+    bool SetEmpleadoHuella(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella);
+
+    [OperationContract(Action = "http://tempuri.org/ISystemService/SetEmpleadoHuella", ReplyAction = "http://tempuri.org/ISystemService/SetEmpleadoHuellaResponse")]
+    Task<bool> SetEmpleadoHuellaAsync(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella);
+
     #endregion
 }
 }

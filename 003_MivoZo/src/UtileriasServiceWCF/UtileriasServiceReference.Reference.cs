@@ -506,6 +506,37 @@ namespace UtileriasServiceWCF {
     
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="PersonalChecadorUPsqliteModel", Namespace="http://schemas.datacontract.org/2004/07/DalleTo.Application.Conexiones.Lo" +
+        "cal.LocalReference")]
+    public class PersonalChecadorUPsqliteModel : object {
+        
+        private int CveChecadorField;
+        
+        private int idField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int CveChecador {
+            get {
+                return this.CveChecadorField;
+            }
+            set {
+                this.CveChecadorField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int id {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Runtime.Serialization.DataContractAttribute(Name="ResponseGetChecadoresModel", Namespace="http://schemas.datacontract.org/2004/07/SIGAPI.Models.RH.Response")]
     public class ResponseGetChecadoresModel : object {
         
@@ -711,6 +742,22 @@ namespace UtileriasServiceWCF {
         
         public System.Threading.Tasks.Task<UtileriasServiceWCF.ResponseGetChecadoresModel[]> GetChecadoresAsync(int CveUsuario, int cveSubProyecto, int CveEmpresa) {
             return base.Channel.GetChecadoresAsync(CveUsuario, cveSubProyecto, CveEmpresa);
+        }
+        
+        public bool UpChecadorEmpleado(int CveUsuario, int CveEmpresa, int CvePersonal, PersonalChecadorUPsqliteModel[] CveChecadores) {
+            return base.Channel.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
+        }
+        
+        public System.Threading.Tasks.Task<bool> UpChecadorEmpleadoAsync(int CveUsuario, int CveEmpresa, int CvePersonal, UtileriasServiceWCF.PersonalChecadorUPsqliteModel[] CveChecadores) {
+            return base.Channel.UpChecadorEmpleadoAsync(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
+        }
+        
+        public bool SetEmpleadoHuella(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella) {
+            return base.Channel.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
+        }
+        
+        public System.Threading.Tasks.Task<bool> SetEmpleadoHuellaAsync(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella) {
+            return base.Channel.SetEmpleadoHuellaAsync(CveUsuario, CveEmpresa, CvePersonal, Huella);
         }
         
         public virtual System.Threading.Tasks.Task OpenAsync() {

@@ -1,4 +1,4 @@
-namespace WCF_Checador {
+namespace WCF_Service {
     using System.Runtime.Serialization;
 
     
@@ -157,7 +157,7 @@ namespace WCF_Checador {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.0.2")]
     [System.Runtime.Serialization.DataContractAttribute(Name="BaseModal", Namespace="http://schemas.datacontract.org/2004/07/DrareTor.Modelos")]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WCF_Checador.Checadormodel))]
+    [System.Runtime.Serialization.KnownTypeAttribute(typeof(WCF_Service.Checadormodel))]
     public class BaseModal {
         
         private int CveEmpresaField;

@@ -1,4 +1,4 @@
-namespace WCF_Checador {
+namespace WCF_Service {
     using System.Runtime.Serialization;
 
     

@@ -1,4 +1,4 @@
-namespace WCF_Checador {
+namespace WCF_Service {
     using System.Runtime.Serialization;
 
     
@@ -1130,7 +1130,7 @@ namespace WCF_Checador {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="ChecadorID")]
         public int checadorID {
             get {
                 return this.checadorIDField;
@@ -1140,7 +1140,7 @@ namespace WCF_Checador {
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute(Name="CveChecador")]
         public int cveChecador {
             get {
                 return this.cveChecadorField;

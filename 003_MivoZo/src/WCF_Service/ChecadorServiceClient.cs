@@ -1,5 +1,6 @@
 namespace WCF_Service {
     using System;
+    using UtileriasServiceWCF;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

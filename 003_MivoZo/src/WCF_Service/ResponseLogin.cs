@@ -1,4 +1,4 @@
-namespace WCF_Service
+namespace UtileriasServiceWCF
 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -22,6 +22,7 @@ namespace WCF_Service
         private string UsuarioField;
         private UsuarioEmpresa[] UsuarioEmpresasField;
         private UsuarioModulo[] UsuarioModulosField;
+        private int cveSubProyectoField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccessToken
@@ -228,6 +229,19 @@ namespace WCF_Service
             set
             {
                 this.UsuarioModulosField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int cveSubProyecto
+        {
+            get
+            {
+                return this.cveSubProyectoField;
+            }
+            set
+            {
+                this.cveSubProyectoField = value;
             }
         }
     }

@@ -1,4 +1,4 @@
-namespace WCF_Service
+namespace UtileriasServiceWCF
 {
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -9,7 +9,7 @@ namespace DalleTo.Helpers
     {
         //|Variables Generales
         public const string NewLine = "\r\n"; //'Enter de Windows
-        private static string _FilesDir = AppDomain.CurrentDomain.BaseDirectory;
+        private static string _FilesDir = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
         public static string FilesDir { get => _FilesDir; set => _FilesDir = value; }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace MivoZo.Helpers
     /// </summary>
     public static class ModExtensiones
     {
-        public static DialogResult Alert(string mensage, string Titulo, MessageBoxButtons botones = MessageBoxButtons.OK, MessageBoxIcon Icon = MessageBoxIcon.None)
+        public static DialogResult Alert(this string mensage, string Titulo, MessageBoxButtons botones = MessageBoxButtons.OK, MessageBoxIcon Icon = MessageBoxIcon.None)
         {
             DialogResult result = MessageBox.Show(mensage, Titulo, botones, Icon);
             return result;
@@ -24,7 +24,7 @@ namespace MivoZo.Helpers
         /// message to the user. Exeption must not be null, because ToString is called on it before
         /// anything else.
         /// </summary>
-        public static void OnError(string Mensaje, string Caption, Exception Exeption, MessageBoxIcon Icon, string InfoAdicional = "")
+        public static void OnError(this string Mensaje, string Caption, Exception Exeption, MessageBoxIcon Icon, string InfoAdicional = "")
         {
             GuardaLog(String.Format("{0} DESCRIPCIÓN DETALLADA: {1} {2} {3}", Mensaje, Exeption.ToString(), "\r\n", InfoAdicional));
             ModExtensiones.Alert(Mensaje, Caption, MessageBoxButtons.OK, Icon);

@@ -70,6 +70,32 @@ namespace MivoZo.Helpers
                 return null;
             }
         }
+        public static bool UpChecadorEmpleado(int CveUsuario, int CveEmpresa, int CvePersonal, PersonalChecadorUPsqliteModel[] CveChecadores)
+        {
+            try
+            {
+                SystemServiceClient u = new SystemServiceClient();
+                return u.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
+            }
+
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+        public static bool SetEmpleadoHuella(int CveUsuario, int CveEmpresa, int CvePersonal, string Huella)
+        {
+            try
+            {
+                SystemServiceClient u = new SystemServiceClient();
+                return u.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
+            }
+
+            catch (Exception)
+            {
+                return false;
+            }
+        }
         public static ResponseSubProyectoUsuario[] GetSubProyectos(int CveUsuario, int CveEmpresa)
         {
             try

@@ -107,10 +107,10 @@ namespace MivoZo.PV.Views
             }
             //Obtiene registros de venta activas pendiente de entregar y los carga a los controles comanda de forma secuencial pasando los registros por el pipe de reporte de avance
             var oData = new ClsVentas();
-            if (oData.GetVentasDetalle(-1, ClsVentasEstatusEntrega.Solicitado))
+            if (oData.GetVentasDetalle(-1, ClsVentasEstatusEntrega.Todas))
             {
-                //Unicamente los productos no entregados y no sean promocion
-                DataTable dt_Terminales = oData.DtResultados.Tabla.FiltraParametros($@"EstatusEntrega in (1, 2) and EsPromocion = 0 and CveEstatusFactura = 6 and CveCategoria = {CveCategoria.ToString()}", "", null);
+                //Unicamente los productos no entregados (tambien los que se preparan, para despacharlos) y no sean promocion
+                DataTable dt_Terminales = oData.DtResultados.Tabla.FiltraParametros($@"EstatusEntrega in (1, 2, 3) and EsPromocion = 0 and CveEstatusFactura = 6 and CveCategoria = {CveCategoria.ToString()}", "", null);
                 if (dt_Terminales.Rows.Count > 0)
                 {
                     var terminal = 0;

@@ -5,11 +5,8 @@ using System.Drawing;
 using WCF_PV;
 using MivoZo.Helpers;
 using MivoZo.Data.Externa.PV;
-using MivoZo.Helpers.NavegacionRapida;
 using FontAwesome.Sharp;
 using MaterialThemeCore.MaterialControls;
-using MivoZo.Data.PortalTelvera;
-using WCF_Datacionamiento;
 
 
 

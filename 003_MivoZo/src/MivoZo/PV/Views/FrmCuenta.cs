@@ -35,7 +35,7 @@ namespace MivoZo.PV.Views
             int estatus = DdlFiltraestatus.SelectedValue == null ? 6 : ModExtensiones.ToEntero(DdlFiltraestatus.SelectedValue.ToString());
             int mesero = DdlFiltraMesero.SelectedValue == null ? -1 : ModExtensiones.ToEntero(DdlFiltraMesero.SelectedValue.ToString());
             ClsVentas ventas = new ClsVentas();
-            if (ventas.GetVentas(-1, estatus, mesero, "-1", ModVarsPV.CorteActual.CveCorteTerminal, ModVarsPV.UsuarioActual.CveUsuario, ModVarsPV.UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1))
+            if (ventas.GetVentas(-1, estatus, mesero, TxtFiltraCuenta.Text == "" ? "-1" : TxtFiltraCuenta.Text, ModVarsPV.CorteActual.CveCorteTerminal, ModVarsPV.UsuarioActual.CveUsuario, ModVarsPV.UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1))
             {
                 DGVCuentas.DataSource = ventas.DtResultados.Tabla;
                 LblContadorCuentas.Text = string.Format("Cuentas:{0:N0}", ventas.DtResultados.Tabla.Rows.Count);
@@ -432,6 +432,11 @@ namespace MivoZo.PV.Views
                         impresion.Imprimir(cveCategoria, TipoImpresion.Comanda, ModVarsPV.TamanoTicketConfigurado);
                         impresion.Dispose();
                     }
+                }
+                // Once its tickets are out, the order is marked printed, so a re-open does not print it again.
+                if (cveCategoria > 0)
+                {
+                    ventas.UpdateImpresoComanda(ventas.CveVentaTerminal, ModExtensiones.ToEntero(ventas.DtResultados.Tabla.Compute("MAX(ComandaOrden)", "").ToString()));
                 }
             }
             ventas.Dispose();

@@ -64,8 +64,8 @@ namespace MivoZo.PV.Views
 
         private void BtnDividir1_Click(object sender, EventArgs e)
         {
-            // Each move starts from a fresh copy of DtInicial, so the loaded table is never
-            // altered and BtnAceptar can rebind it as is.
+            // Each move works on a copy of DtInicial, which then replaces it, so a line moved
+            // once is not offered again.
             DataTable dtAux = DtInicial.Copy();
             foreach (DataGridViewRow Row in DGVDividir.Rows)
             {
@@ -93,7 +93,7 @@ namespace MivoZo.PV.Views
             }
             // Rebinding drops the moved rows from the source grid. Chk is not bound to a data
             // column, so every tick is cleared as well.
-            DGVDividir.DataSource = dtAux;
+            DGVDividir.DataSource = DtInicial = dtAux;
         }
 
         private void DataGridView1_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -155,7 +155,7 @@ namespace MivoZo.PV.Views
                     }
                 }
             }
-            DGVDividir.DataSource = dtAux;
+            DGVDividir.DataSource = DtInicial = dtAux;
         }
 
         private void BtnDividir3_Click(object sender, EventArgs e)
@@ -178,7 +178,7 @@ namespace MivoZo.PV.Views
                     }
                 }
             }
-            DGVDividir.DataSource = dtAux;
+            DGVDividir.DataSource = DtInicial = dtAux;
         }
 
         private void BtnCerrar_Click(object sender, EventArgs e)

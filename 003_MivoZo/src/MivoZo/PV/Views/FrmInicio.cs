@@ -1,7 +1,5 @@
 using MivoZo.Helpers;
-using Servicios;
 using System.Windows.Forms;
-using MivoZo.PV.Controllers;
 
 namespace MivoZo.PV.Views
 {

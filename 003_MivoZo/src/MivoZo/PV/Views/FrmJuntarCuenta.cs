@@ -60,7 +60,7 @@ namespace MivoZo.PV.Views
                 Vendedor.DtResultados.Tabla.Rows.InsertAt(dr__1, 0);
                 CmbFiltraMesero.DisplayMember = "Vendedor";
                 CmbFiltraMesero.ValueMember = "CveVendedor";
-                CmbFiltraMesero.DataSource = Vendedor.DtResultados.Tabla.AsDataView();
+                CmbFiltraMesero.DataSource = Vendedor.DtResultados.Tabla.DefaultView;
             }
             Vendedor.Dispose();
         }
@@ -76,7 +76,7 @@ namespace MivoZo.PV.Views
                 mesas.DtResultados.Tabla.Rows.InsertAt(dr__1, 0);
                 CmbFiltraMesa.DisplayMember = "Mesa";
                 CmbFiltraMesa.ValueMember = "CveMesa";
-                CmbFiltraMesa.DataSource = mesas.DtResultados.Tabla.AsDataView();
+                CmbFiltraMesa.DataSource = mesas.DtResultados.Tabla.DefaultView;
             }
             mesas.Dispose();
         }
@@ -140,9 +140,8 @@ namespace MivoZo.PV.Views
             DataTable dt = DtInicial.Copy();
             foreach (DataGridViewRow dr in DGVSeparar.Rows)
             {
-                // A row counts as checked whenever its check cell holds any value, so a box ticked
-                // and then cleared still leaves "0" there and the row is still moved.
-                if (((DataGridViewCheckBoxCell)dr.Cells[0]).Value != null)
+                // A ticked box holds TrueValue "1" (Mono's grid stores true); a cleared one "0".
+                if (Convert.ToString(((DataGridViewCheckBoxCell)dr.Cells[0]).Value).ToBool())
                 {
                     this.DGVJuntar.Rows.Add(new object[]
                     {
@@ -179,7 +178,7 @@ namespace MivoZo.PV.Views
             // enumerating it would break the loop.
             foreach (DataGridViewRow dr in DGVJuntar.Rows.Cast<DataGridViewRow>().ToList())
             {
-                if (((DataGridViewCheckBoxCell)dr.Cells[0]).Value != null)
+                if (Convert.ToString(((DataGridViewCheckBoxCell)dr.Cells[0]).Value).ToBool())
                 {
                     DGVJuntar.Rows.Remove(dr);
                     CveVentasTerminal.Remove(dr.Cells[1].Value.ToString());

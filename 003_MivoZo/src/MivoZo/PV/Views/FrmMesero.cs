@@ -214,9 +214,9 @@ namespace MivoZo.PV.Views
                             }
                         }
 
-                        // The status cell is matched only when it already holds the enum type.
+                        // The status cell holds the number of the ClsVentasEstatusEntrega value.
                         // Preparado leaves the "E" column unchanged.
-                        if (item.Cells["EstatusEntrega"].Value is ClsVentasEstatusEntrega Estatus)
+                        if (Enum.TryParse(Convert.ToString(item.Cells["EstatusEntrega"].Value), out ClsVentasEstatusEntrega Estatus))
                         {
                             switch (Estatus)
                             {
@@ -803,8 +803,8 @@ namespace MivoZo.PV.Views
                 // quantity from this text, not from the grid cell.
                 TxtCantidad.Text = DGV.SelectedRows[0].Cells["ColCantidad"].Value.ToString();
                 // Zero-amount lines, such as combo children inserted at price 0, leave the edit
-                // buttons disabled. The importe is read through ToEntero.
-                if (DGV.SelectedRows[0].Cells["ColImporte"].Value.ToString().ToEntero() > 0)
+                // buttons disabled.
+                if (DGV.SelectedRows[0].Cells["ColImporte"].Value.ToString().ToDouble() > 0)
                 {
                     BtnMas.Enabled = true;
                     BtnMenos.Enabled = true;
@@ -867,9 +867,9 @@ namespace MivoZo.PV.Views
                     {
                         int tUbicacionActual = DGV.SelectedRows[0].Index;
                         int tCveVentaDetalle = DGV.SelectedRows[0].Cells["CveVentaDetalleTerminal"].Value.ToString().ToEntero();
-                        int tCantidadActual = TxtCantidad.Text.ToEntero();
-                        // New quantity = shown quantity + 1. For example, 3 becomes 4. A text that
-                        // does not parse goes through ToEntero before the increment.
+                        double tCantidadActual = TxtCantidad.Text.ToDouble();
+                        // New quantity = shown quantity + 1. For example, 3 becomes 4 and 1.5
+                        // becomes 2.5.
                         tCantidadActual++;
                         var Vta = new MivoZo.Data.Externa.PV.ClsVentas();
                         Vta.UpdateCantidadVentaDetalle(tCveVentaTerminal, tCveVentaDetalle, tCantidadActual, true);
@@ -900,7 +900,7 @@ namespace MivoZo.PV.Views
                 if (DGV.SelectedRows[0].Cells["CveVentaDetalleTerminalPadre"].Value.ToString().ToEntero() == 0)
                 {
                     bool Proceder = true;
-                    int tCantidadActual = TxtCantidad.Text.ToEntero();
+                    double tCantidadActual = TxtCantidad.Text.ToDouble();
                     tCantidadActual--;
                     // Authorisation is needed when a line already sent would reach zero, or for
                     // any decrease on a printed ticket.

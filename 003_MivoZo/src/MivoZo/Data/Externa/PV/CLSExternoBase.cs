@@ -28,7 +28,7 @@ namespace MivoZo.Data.Externa.PV
             }
             this.proxy = new PuntoVentaClient(ModVarsPV.EndPointName, String.Format("{0}Clase", RutaWCF));
         }
-        public void OnError(string Mensaje, string Caption, Exception Exeption, MessageBoxIcon Icon, string InfoAdicional = "")
+        public void OnError(string Mensaje, string Caption, Exception Exeption, MessageBoxIcon Icon = MessageBoxIcon.Error, string InfoAdicional = "")
         {
             ModExtensiones.OnError(Mensaje, Caption, Exeption, Icon, InfoAdicional);
         }

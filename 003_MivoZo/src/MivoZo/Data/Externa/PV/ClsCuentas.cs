@@ -8,8 +8,26 @@ namespace MivoZo.Data.Externa.PV
     /// </summary>
     public class ClsCuentas : CLSExternoBase
     {
+        /// <summary>
+        /// The waiter found by ValidarUsuarioMesero; null when the password matched nobody.
+        /// </summary>
+        public WCF_PV.Usuario Mesero { get; set; }
         public ClsCuentas():base("")
         {
+        }
+        public bool ValidarUsuarioMesero(String Password)
+        {
+            bool estatus = false;
+            try
+            {
+                this.Mesero = proxy.ValidarUsuarioMesero(Password);
+                estatus = true;
+            }
+            catch (Exception ex)
+            {
+                OnError("Ocurrió un error al validar al Mesero.", "Error", ex, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+            return estatus;
         }
         /// <summary>
         /// EstatusVenta is passed on unchanged. The meaning of each value is defined by the

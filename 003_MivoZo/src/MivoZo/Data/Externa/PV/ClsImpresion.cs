@@ -2,8 +2,8 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using MivoZo.Helpers;
-using MivoZo.POS.WSPV;
 using Microsoft.VisualBasic;
 
 namespace MivoZo.Data.Externa.PV
@@ -26,6 +26,16 @@ namespace MivoZo.Data.Externa.PV
         private Font FontGrande = new Font("Lucida Console", ModVarsPV.TamanoTicketConfigurado == TamanoTicket.Normal ? 14 : 12, FontStyle.Bold);
         private Font FontMediana = new Font("Lucida Console", ModVarsPV.TamanoTicketConfigurado == TamanoTicket.Normal ? 11 : 8, FontStyle.Bold);
         private Font FontChica = new Font("Lucida Console", ModVarsPV.TamanoTicketConfigurado == TamanoTicket.Normal ? 7 : 6, FontStyle.Regular);
+        /// <summary>
+        /// Characters of FontChica in one line of the ticket (the TamanoTicket value), fixed with the fonts.
+        /// </summary>
+        private int TamañoTicket = (int)ModVarsPV.TamanoTicketConfigurado;
+
+        /// <summary>
+        /// Null sends the tickets to the printer. When set, Imprimir draws the page on a bitmap instead (Mono's
+        /// PreviewPrintController also asks for an installed printer) and hands it each line drawn, top to bottom.
+        /// </summary>
+        public static Action<string> VistaPrevia;
 
         public DataTable dtVentasDetalles;
         private bool disposedValue;
@@ -43,6 +53,7 @@ namespace MivoZo.Data.Externa.PV
 
         private void printDoc_PrintPage(object sender, PrintPageEventArgs e)
         {
+            yPos = 0;
             switch (TipoImp)
             {
                 case TipoImpresion.Venta:
@@ -67,33 +78,196 @@ namespace MivoZo.Data.Externa.PV
 
         private void ImprimirVenta(PrintPageEventArgs e)
         {
+            ImprimirEncabezado(e);
+            using (ClsVentas Ventas = new ClsVentas())
+            {
+                if (Ventas.GetVentas(CveVentaTerminal, -1, -1, "-1", -1, -1, ModVarsPV.UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1) && Ventas.DtResultados.Tabla.Rows.Count > 0)
+                {
+                    ImprimirCuenta(Ventas, e);
+                    ImprimirLinea(string.Format("Fecha: {0:dd/MM/yyyy HH:mm}", Ventas.FechaApertura), FontChica, Brushes.Black, e);
+                    if (Ventas.NombreCliente != "")
+                        ImprimirLinea("Cliente: " + Ventas.NombreCliente, FontChica, Brushes.Black, e);
+                    ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Izquierda("CANT", 5, FontChica) + Izquierda("DESCRIPCION", TamañoTicket - 17, FontChica) + Derecha("IMPORTE", 12, FontChica), FontChica, Brushes.Black, e, false, true);
+                    if (Ventas.GetVentasDetalle(CveVentaTerminal, WCF_PV.ClsVentasEstatusEntrega.Todas))
+                    {
+                        foreach (DataRow Detalle in Ventas.DtResultados.Tabla.Rows)
+                            ImprimirLinea(Izquierda(string.Format("{0:0.##}", Detalle["Cantidad"]), 5, FontChica) + Izquierda(Detalle["PSConCaracteristicas"].ToString(), TamañoTicket - 17, FontChica) + Derecha(string.Format("${0:N2}", Detalle["Importe"]), 12, FontChica), FontChica, Brushes.Black, e);
+                    }
+                    ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("SUBTOTAL", Ventas.SubTotal, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("DESCUENTO", Ventas.Descuento, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("IVA", Ventas.IVA, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("TOTAL", Ventas.Total, FontMediana), FontMediana, Brushes.Black, e);
+                    ImprimirLinea(EnLetras(Math.Round(Ventas.Total, 2)).Trim().ToUpper(), FontChica, Brushes.Black, e);
+                    // The payments are there once the account is paid; a pre-bill has none.
+                    if (Ventas.GetVta_VentasPago(CveVentaTerminal) && Ventas.DtResultados.Tabla.Rows.Count > 0)
+                    {
+                        ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+                        foreach (DataRow Pago in Ventas.DtResultados.Tabla.Rows)
+                            ImprimirLinea(Renglon(Pago["MetodoPago"].ToString(), Pago["Importe"].ToString().ToDouble(), FontChica), FontChica, Brushes.Black, e);
+                        ImprimirLinea(Renglon("PROPINA", Ventas.DtResultados.Tabla.SUM("ImportePropina"), FontChica), FontChica, Brushes.Black, e);
+                    }
+                    ImprimirLinea("", FontChica, Brushes.Black, e);
+                    ImprimirLinea(Centrar("GRACIAS POR SU PREFERENCIA", TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+                }
+            }
         }
 
         private void ImprimirComanda(PrintPageEventArgs e)
         {
+            // dtVentasDetalles holds the order ticket's lines of every category; this ticket takes its own.
+            DataTable Detalles = dtVentasDetalles.FiltraParametros("CveCategoria = " + CveCategoriaParaComanda);
+            ImprimirLinea(Centrar("COMANDA " + Detalles.Rows[0]["ComandaOrden"], TamañoTicket, FontGrande), FontGrande, Brushes.Black, e);
+            using (ClsVentas Ventas = new ClsVentas())
+            {
+                if (Ventas.GetVentas(Detalles.Rows[0]["CveVentaTerminal"].ToString().ToEntero(), -1, -1, "-1", -1, -1, ModVarsPV.UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1) && Ventas.DtResultados.Tabla.Rows.Count > 0)
+                    ImprimirCuenta(Ventas, e);
+            }
+            ImprimirLinea(string.Format("Hora: {0:dd/MM/yyyy HH:mm}", DateTime.Now), FontChica, Brushes.Black, e);
+            ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+            foreach (DataRow Detalle in Detalles.Rows)
+                ImprimirLinea(Izquierda(string.Format("{0:0.##}", Detalle["Cantidad"]), 4, FontChica) + Detalle["PSConCaracteristicas"], FontMediana, Brushes.Black, e);
         }
 
         private void ImprimirCorte(PrintPageEventArgs e)
         {
+            ImprimirEncabezado(e);
+            using (ClsVta_Cortes Cortes = new ClsVta_Cortes())
+            {
+                if (Cortes.GetVta_Cortes(CveCorteTerminal, "-1", "-1", -1, -1) && Cortes.DtResultados.Tabla.Rows.Count > 0)
+                {
+                    ImprimirLinea(Centrar(ImpresionCortePrevio ? "CORTE PREVIO" : "CORTE DE TURNO", TamañoTicket, FontMediana), FontMediana, Brushes.Black, e);
+                    ImprimirLinea("Turno: " + Cortes.Descripcion, FontChica, Brushes.Black, e);
+                    ImprimirLinea("Cajero: " + Cortes.UsuarioNombre, FontChica, Brushes.Black, e);
+                    ImprimirLinea(string.Format("Inicio: {0:dd/MM/yyyy HH:mm}", Cortes.FechaInicial), FontChica, Brushes.Black, e);
+                    if (Cortes.Finalizado)
+                        ImprimirLinea(string.Format("Cierre: {0:dd/MM/yyyy HH:mm}", Cortes.FechaFinal), FontChica, Brushes.Black, e);
+                    ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("FONDO INICIAL", Cortes.ImporteInicial, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("VENDIDO", Cortes.Vendido, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("  PAGADAS", Cortes.VendidoFinalizadas, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("  ABIERTAS", Cortes.VendidoAbiertas, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("PROPINAS", Cortes.Propinas, FontChica), FontChica, Brushes.Black, e);
+                    // The amounts per payment method are stored when the shift is closed.
+                    if (Cortes.GetVta_CortesDetalles(CveCorteTerminal))
+                    {
+                        foreach (DataRow Detalle in Cortes.DtResultados.Tabla.Rows)
+                            ImprimirLinea(Renglon("  " + Detalle["MetodoPago"], Detalle["Importe"].ToString().ToDouble(), FontChica), FontChica, Brushes.Black, e);
+                    }
+                    ImprimirLinea(Renglon("VENDIDO EN EFECTIVO", Cortes.VendidoEfectivo, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("ENTRADAS", Cortes.Ingresado, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("SALIDAS", Cortes.Retirado, FontChica), FontChica, Brushes.Black, e);
+                    // Cash on hand as FrmRetiroDinero counts it.
+                    ImprimirLinea(Renglon("EFECTIVO EN CAJA", Cortes.ImporteInicial + Cortes.VendidoEfectivo + Cortes.Ingresado - Cortes.Retirado, FontMediana), FontMediana, Brushes.Black, e);
+                    // ImporteFinal is -1 until the counted cash is stored by the close.
+                    if (Cortes.ImporteFinal >= 0)
+                    {
+                        ImprimirLinea(Renglon("EFECTIVO CONTADO", Cortes.ImporteFinal, FontChica), FontChica, Brushes.Black, e);
+                        ImprimirLinea(Renglon("DIFERENCIA", Cortes.Diferencia, FontChica), FontChica, Brushes.Black, e);
+                    }
+                    ImprimirFirma(e);
+                }
+            }
         }
 
         private void ImprimirMovimientoCaja(PrintPageEventArgs e)
         {
+            ImprimirEncabezado(e);
+            using (ClsVta_MovimientosCaja Movimientos = new ClsVta_MovimientosCaja())
+            {
+                if (Movimientos.GetVta_MovimientosCaja(CveMovimientoTerminal, -1, -1) && Movimientos.DtResultados.Tabla.Rows.Count > 0)
+                {
+                    ImprimirLinea(Centrar(Movimientos.TipoMovimiento == (int)TipoMov.Ingreso ? "ENTRADA DE EFECTIVO" : "SALIDA DE EFECTIVO", TamañoTicket, FontMediana), FontMediana, Brushes.Black, e);
+                    ImprimirLinea("Folio: " + Movimientos.CveMovimientoTerminal, FontChica, Brushes.Black, e);
+                    ImprimirLinea(string.Format("Fecha: {0:dd/MM/yyyy HH:mm}", Movimientos.Fecha), FontChica, Brushes.Black, e);
+                    ImprimirLinea("Usuario: " + Movimientos.Usuario, FontChica, Brushes.Black, e);
+                    ImprimirLinea("Concepto: " + Movimientos.Descripcion, FontChica, Brushes.Black, e);
+                    ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Renglon("IMPORTE", Movimientos.Importe, FontMediana), FontMediana, Brushes.Black, e);
+                    ImprimirLinea(EnLetras(Math.Round(Movimientos.Importe, 2)).Trim().ToUpper(), FontChica, Brushes.Black, e);
+                    ImprimirFirma(e);
+                }
+            }
         }
 
+        /// <summary>
+        /// Logo, then the user's company: name, RFC, address and telephone, centred.
+        /// </summary>
+        private void ImprimirEncabezado(PrintPageEventArgs e)
+        {
+            ImprimirLogo(e);
+            using (ClsEmpresas Empresas = new ClsEmpresas())
+            {
+                DataRow Empresa = Empresas.GetEmpresas() ? Empresas.DtResultados.Tabla.FiltroPrimero("CveEmpresa = " + ModVarsPV.UsuarioActual.CveEmpresa) : null;
+                if (Empresa != null)
+                {
+                    ImprimirLinea(Centrar(Empresa["Empresa"].ToString(), TamañoTicket, FontMediana), FontMediana, Brushes.Black, e);
+                    ImprimirLinea(Centrar("RFC: " + Empresa["RFC"], TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Centrar(Empresa["Direccion"].ToString(), TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+                    ImprimirLinea(Centrar("Tel. " + Empresa["Telefono"], TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+                }
+            }
+            ImprimirLinea("", FontChica, Brushes.Black, e);
+        }
+
+        /// <summary>
+        /// The account's heading, shared by the sale and the order ticket.
+        /// </summary>
+        private void ImprimirCuenta(ClsVentas Ventas, PrintPageEventArgs e)
+        {
+            ImprimirLinea(Izquierda("Cuenta: " + Ventas.Cuenta, TamañoTicket / 2, FontChica) + "Mesa: " + Ventas.Mesa, FontChica, Brushes.Black, e);
+            ImprimirLinea(Izquierda("Mesero: " + Ventas.Vendedor, TamañoTicket / 2, FontChica) + "Personas: " + Ventas.NumeroPersonas, FontChica, Brushes.Black, e);
+        }
+
+        private void ImprimirFirma(PrintPageEventArgs e)
+        {
+            ImprimirLinea("", FontChica, Brushes.Black, e);
+            ImprimirLinea("", FontChica, Brushes.Black, e);
+            ImprimirLinea(Centrar(new string('_', TamañoTicket * 2 / 3), TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+            ImprimirLinea(Centrar("FIRMA", TamañoTicket, FontChica), FontChica, Brushes.Black, e);
+        }
+
+        /// <summary>
+        /// The label on the left and the amount, as "$1,234.50", on the right.
+        /// </summary>
+        private string Renglon(string Etiqueta, double Importe, Font Font)
+        {
+            return Izquierda(Etiqueta, TamañoTicket - 14, Font) + Derecha(string.Format("${0:N2}", Importe), 14, Font);
+        }
+
+        /// <summary>
+        /// Tamaño counts characters of FontChica; AfectarTamaño turns it into the characters that Font fits in the
+        /// same width (the ticket font is monospaced). A longer text is kept whole and wraps.
+        /// </summary>
         public string Centrar(string Cadena, int Tamaño, Font Font, bool AfectarTamaño = true)
         {
-            return "";
+            if (AfectarTamaño)
+                Tamaño = Caracteres(Tamaño, Font);
+            Cadena = Cadena.Trim();
+            return Cadena.PadLeft((Tamaño + Cadena.Length) / 2);
         }
 
+        /// <summary>
+        /// Right-aligned in Tamaño characters of FontChica; a longer text (an amount) is kept whole.
+        /// </summary>
         public string Derecha(string Cadena, int Tamaño, Font Font)
         {
-            return "";
+            return Cadena.PadLeft(Caracteres(Tamaño, Font));
         }
 
+        /// <summary>
+        /// Left-aligned in Tamaño characters of FontChica; a longer text is cut, so the next column stays in place.
+        /// </summary>
         public string Izquierda(string Cadena, int Tamaño, Font Font)
         {
-            return "";
+            Tamaño = Caracteres(Tamaño, Font);
+            return Cadena.Length > Tamaño ? Cadena.Substring(0, Tamaño) : Cadena.PadRight(Tamaño);
+        }
+
+        private int Caracteres(int Tamaño, Font Font)
+        {
+            return (int)(Tamaño * FontChica.Size / Font.Size);
         }
 
         /// <summary>
@@ -121,11 +295,42 @@ namespace MivoZo.Data.Externa.PV
             // TipoImp must be set before Print(), because the page handler selects the layout from
             // it.
             TipoImp = TipoImp_;
-            printDoc.Print();
+            if (VistaPrevia == null)
+                printDoc.Print();
+            else
+            {
+                using (Bitmap Hoja = new Bitmap(400, 2000))
+                using (Graphics Grafico = Graphics.FromImage(Hoja))
+                {
+                    printDoc_PrintPage(printDoc, new PrintPageEventArgs(Grafico, new Rectangle(0, 0, 400, 2000), new Rectangle(0, 0, 400, 2000), printDoc.DefaultPageSettings));
+                }
+            }
         }
 
+        /// <summary>
+        /// The company's logo is the optional Logo.png beside the program, scaled to the ticket's width.
+        /// </summary>
         private void ImprimirLogo(PrintPageEventArgs e)
         {
+            string Ruta = AppDomain.CurrentDomain.BaseDirectory + "Logo.png";
+            if (File.Exists(Ruta))
+            {
+                int Ancho = AnchoTicket(e);
+                using (Bitmap Logo = new Bitmap(Ruta))
+                using (Bitmap Ajustado = ResizeBitmap(Logo, Ancho, Logo.Height * Ancho / Logo.Width))
+                {
+                    e.Graphics.DrawImage(Ajustado, xPos, yPos);
+                    yPos += Ajustado.Height;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Width of a full line of FontChica, in the page's units.
+        /// </summary>
+        private int AnchoTicket(PrintPageEventArgs e)
+        {
+            return (int)e.Graphics.MeasureString(new string('0', TamañoTicket), FontChica).Width;
         }
 
         /// <summary>
@@ -142,8 +347,21 @@ namespace MivoZo.Data.Externa.PV
             return result;
         }
 
+        /// <summary>
+        /// Draws the text at yPos and moves yPos below it; a text wider than the ticket wraps.
+        /// </summary>
         private void ImprimirLinea(string Texto, Font Font, Brush Color, PrintPageEventArgs e, bool Subrayado = false, bool Negrita = false)
         {
+            using (Font Fuente = new Font(Font, Font.Style | (Subrayado ? FontStyle.Underline : FontStyle.Regular) | (Negrita ? FontStyle.Bold : FontStyle.Regular)))
+            using (StringFormat Formato = new StringFormat(StringFormatFlags.NoClip))
+            {
+                // NoClip: Mono's printer Graphics clips the layout rectangle short of the text it holds.
+                int Ancho = AnchoTicket(e);
+                SizeF Medida = e.Graphics.MeasureString(Texto, Fuente, Ancho, Formato);
+                e.Graphics.DrawString(Texto, Fuente, Color, new RectangleF(xPos, yPos, Ancho, Medida.Height), Formato);
+                yPos += (int)Math.Ceiling(Math.Max(Medida.Height, Fuente.GetHeight(e.Graphics)));
+            }
+            VistaPrevia?.Invoke(Texto);
         }
 
         /// <summary>
@@ -434,10 +652,9 @@ namespace MivoZo.Data.Externa.PV
                             break;
                     }
 
-                    // && binds tighter than |, so the long1 == 4 test applies only to the first
-                    // term. The later terms are checked on every digit and can add "mil" more than
-                    // once.
-                    if (long1 == 4 && Strings.Mid(Num, 6, 1) != "0" | Strings.Mid(Num, 5, 1) != "0" | Strings.Mid(Num, 4, 1) != "0" | Strings.Mid(Num, 6, 1) == "0" & Strings.Mid(Num, 5, 1) == "0" & Strings.Mid(Num, 4, 1) == "0" & Strings.Len(Num) <= 6)
+                    // "mil" follows the thousands group (the three digits ending at this one) unless
+                    // a millions amount has it all zeros, as 2,000,500.
+                    if (long1 == 4 && (Strings.Len(Num) <= 6 || Strings.Mid(Num, parte - 2, 3) != "000"))
                         Leyenda += "mil ";
                     if (long1 == 7)
                     {

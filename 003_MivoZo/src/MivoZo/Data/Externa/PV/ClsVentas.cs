@@ -1,6 +1,5 @@
-using MivoZo.DataRecovery;
 using MivoZo.Helpers;
-using MivoZo.PV.WCF_PV;
+using WCF_PV;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

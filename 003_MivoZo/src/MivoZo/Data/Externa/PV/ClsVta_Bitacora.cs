@@ -1,5 +1,3 @@
-using MivoZo.IxneMex;
-using MivoZo.DataRecovery;
 using System;
 using System.Windows.Forms;
 

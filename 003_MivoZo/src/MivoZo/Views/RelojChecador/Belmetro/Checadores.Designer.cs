@@ -75,6 +75,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             DGVchecadores.Name = "DGVchecadores";
             DGVchecadores.ReadOnly = true;
             DGVchecadores.RowHeadersVisible = false;
+            DGVchecadores.RowTemplate.Height = 25;
             DGVchecadores.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             DGVchecadores.Size = new System.Drawing.Size(639, 239);
             DGVchecadores.TabIndex = 1;

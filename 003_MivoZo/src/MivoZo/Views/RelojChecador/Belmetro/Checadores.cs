@@ -86,9 +86,14 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             string stringFileDB = "Data Source=" + Directory.GetCurrentDirectory() + "\\BD\\bdChekadores.db;" +
                                   ";Version=3;";
             sqlconn.ConnectionString = stringFileDB;
+            Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\BD");
             // Each instance opens its connection here, so it is ready to use as soon as it is
             // constructed.
             sqlconn.Open();
+            // Estructura de la BD; en el primer inicio crea la tabla vacia.
+            sqlite_cmd = sqlconn.CreateCommand();
+            sqlite_cmd.CommandText = "CREATE TABLE IF NOT EXISTS CHECADORES (IDCHECADOR INTEGER PRIMARY KEY AUTOINCREMENT, NOMBRE TEXT, IPCHECADOR TEXT, PUERTO TEXT);";
+            sqlite_cmd.ExecuteNonQuery();
 
         }
 

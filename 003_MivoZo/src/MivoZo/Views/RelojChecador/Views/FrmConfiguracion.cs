@@ -46,7 +46,7 @@ namespace MivoZo.Views.RelojChecador.Views
           // ValueMember is CveSubProyecto, so this is the chosen item's key. It throws when
           // nothing is selected, as with an empty list.
           var val=  DdlSubProyecto.SelectedValue.ToString().ToEntero();
-          var text=  DdlSubProyecto.SelectedText;
+          var text=  DdlSubProyecto.GetItemText(DdlSubProyecto.SelectedItem);
           // The service call runs before the session and label are updated, so if it throws, both
           // keep the old cost centre.
           Servicecon.CambiarEmpresa(ModVarsPV.UserV2.CveUsuario.ToString().ToEntero(), ModVarsPV.UserV2.CveEmpresa.ToString().ToEntero(), val);

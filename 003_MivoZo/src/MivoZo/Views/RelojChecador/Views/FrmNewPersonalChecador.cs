@@ -159,6 +159,17 @@ namespace MivoZo.Views.RelojChecador.Views
             CargaPersonal();
         }
         /// <summary>
+        /// Inicia el registro de la huella: las siguientes 3 lecturas del lector forman la huella del colaborador
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void Btncapturar_Click(object sender, EventArgs e)
+        {
+            RegisterCount = 0;
+            IsRegister = true;
+            textRes.Text = "favor de ingresar su huella " + REGISTER_FINGER_COUNT + " veces en el lector.";
+        }
+        /// <summary>
         /// Cargar checadores que existen en el sistema
         /// </summary>
         private void CargaChecadores()
@@ -250,7 +261,7 @@ namespace MivoZo.Views.RelojChecador.Views
                 FPBuffer = new byte[mfpWidth * mfpHeight];
 
 
-                // Capture runs on a worker thread and reports to the UI through SendMessage with
+                // Capture runs on a worker thread and reports to the UI through Invoke with
                 // the saved window handle, so controls are only touched on the UI thread in
                 // DefWndProc.
                 Task.Factory.StartNew(() =>
@@ -263,7 +274,7 @@ namespace MivoZo.Views.RelojChecador.Views
             }
             catch (Exception ex)
             {
-                DalleTo.Util.dllLog.WriteErrorLog("Error OpenConexion", ex);
+                ModExtensiones.GuardaLog("Error OpenConexion " + ex);
             }
         }
         /// <summary>
@@ -280,7 +291,7 @@ namespace MivoZo.Views.RelojChecador.Views
                 var ret = zkfp2.AcquireFingerprint(mDevHandle, FPBuffer, CapTmp, ref cbCapTmp);
                 if (ret == zkfp.ZKFP_ERR_OK)
                 {
-                    SendMessage(FormHandle, MESSAGE_CAPTURED_OK, IntPtr.Zero, IntPtr.Zero);
+                    Invoke(new MethodInvoker(() => { Message m = Message.Create(FormHandle, MESSAGE_CAPTURED_OK, IntPtr.Zero, IntPtr.Zero); WndProc(ref m); }));
                 }
                 // Pauses between polls so the loop does not spin on the reader.
                 Thread.Sleep(200);
@@ -452,7 +463,7 @@ namespace MivoZo.Views.RelojChecador.Views
             private void BtnAceptar_Click(object sender, EventArgs e)
             {
                 string mensaje = "huella registrada";
-
+                var checadores = new System.Collections.Generic.List<PersonalChecadorUPsqliteModel>();
 
 
                 foreach (DataGridViewRow row in DGVChecadores.Rows)
@@ -461,16 +472,25 @@ namespace MivoZo.Views.RelojChecador.Views
 
                     // A checkbox cell holds null until it is first toggled, so both null and the
                     // false value count as unselected.
-                    if (valor.Value != valor.FalseValue && valor.Value != null)
+                    if (valor.Value is true)
                     {
-
+                        checadores.Add(new PersonalChecadorUPsqliteModel() { CveChecador = row.Cells[cveChecador.Index].Value.ToString().ToEntero() });
 
                         if (ChkBorrarHuella.Checked)
                         {
-
+                            huellaFinal = "";
                         }
                     }
                 }
+
+                int CveUsuario = ModVarsPV.UserV2.CveUsuario.ToString().ToEntero(), CveEmpresa = ModVarsPV.UserV2.CveEmpresa.ToString().ToEntero();
+                int CvePersonal = DdlEmpleados.SelectedValue.ToString().ToEntero();
+                // Sin huella nueva ni "borrar huella" el colaborador conserva la que tiene; una huella enviada ya no se envia a otro.
+                if (!Servicecon.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, checadores.ToArray())
+                    || ((huellaFinal != "" || ChkBorrarHuella.Checked) && !Servicecon.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, huellaFinal)))
+                    mensaje = "No se pudo guardar el personal en los checadores.";
+                else
+                    huellaFinal = "";
 
                 mensaje.Alert("Información", MessageBoxButtons.OK, MessageBoxIcon.None);
             }

@@ -25,6 +25,8 @@ namespace MivoZo.PV.Views
             InitializeComponent();
             EsInicio = EsInicio_;
             BtnCancelar.Visible = EsInicio;
+            // Como página del menú se coloca dentro del panel de FrmInicio, no al centro de la pantalla.
+            StartPosition = EsInicio ? FormStartPosition.CenterScreen : FormStartPosition.Manual;
             CmbTipoTerminal.Items.AddRange(new object[] { "0_Caja", "1_Mesero" });
             CmbTamanoTicket.Items.AddRange(Enum.GetNames(typeof(TamanoTicket)));
             TxtRutaWCF.Text = ModVarsPV.RutaWCF;
@@ -202,7 +204,6 @@ namespace MivoZo.PV.Views
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Name = "FrmConfiguracionInicial";
             this.Text = "Configuración de la terminal";
             this.ResumeLayout(false);

@@ -260,7 +260,7 @@ namespace MivoZo.PV.Views
                     lblCambio.Text = string.Format(new CultureInfo("es-MX"), "{0:C2}", metodoPago.Cambio);
                     // After a payment the detail panel is cleared. tCveVentaTerminal keeps the
                     // paid tab's key.
-                    DGVDetalle.DataSource = "";
+                    DGVDetalle.DataSource = null;
                     TxtCuenta.Text = "";
                     TxtPersonas.Text = "";
                     TxtMesa.Text = "";

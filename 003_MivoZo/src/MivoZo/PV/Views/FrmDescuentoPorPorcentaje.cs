@@ -42,9 +42,8 @@ namespace MivoZo.PV.Views
             this.LblPorcentaje.Text = "Descuento (%)";
             this.NudPorcentaje.Name = "NudPorcentaje";
             this.NudPorcentaje.Location = new System.Drawing.Point(170, 18);
-            this.NudPorcentaje.Size = new System.Drawing.Size(100, 33);
+            this.NudPorcentaje.Size = new System.Drawing.Size(110, 33);
             this.NudPorcentaje.Maximum = 100;
-            this.NudPorcentaje.TextAlign = HorizontalAlignment.Right;
             this.BtnAceptar.Name = "BtnAceptar";
             this.BtnAceptar.Location = new System.Drawing.Point(50, 70);
             this.BtnAceptar.Size = new System.Drawing.Size(110, 40);

@@ -71,8 +71,8 @@ namespace MivoZo.PV.Views
             this.LblMensaje.Location = new System.Drawing.Point(15, 100);
             this.LblMensaje.Size = new System.Drawing.Size(355, 25);
             this.BtnAceptar.Name = "BtnAceptar";
-            this.BtnAceptar.Location = new System.Drawing.Point(140, 130);
-            this.BtnAceptar.Size = new System.Drawing.Size(110, 40);
+            this.BtnAceptar.Location = new System.Drawing.Point(110, 130);
+            this.BtnAceptar.Size = new System.Drawing.Size(140, 40);
             this.BtnAceptar.Text = "Abrir turno";
             this.BtnAceptar.Click += new EventHandler(this.BtnAceptar_Click);
             this.BtnCancelar.DialogResult = DialogResult.Cancel;

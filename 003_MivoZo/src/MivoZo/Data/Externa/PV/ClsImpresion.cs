@@ -88,11 +88,11 @@ namespace MivoZo.Data.Externa.PV
                     if (Ventas.NombreCliente != "")
                         ImprimirLinea("Cliente: " + Ventas.NombreCliente, FontChica, Brushes.Black, e);
                     ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
-                    ImprimirLinea(Izquierda("CANT", 5, FontChica) + Izquierda("DESCRIPCION", TamañoTicket - 17, FontChica) + Derecha("IMPORTE", 12, FontChica), FontChica, Brushes.Black, e, false, true);
+                    ImprimirLinea(Izquierda("CANT", 5, FontChica) + Izquierda("DESCRIPCION", TamañoTicket - 16, FontChica) + Derecha("IMPORTE", 11, FontChica), FontChica, Brushes.Black, e, false, true);
                     if (Ventas.GetVentasDetalle(CveVentaTerminal, WCF_PV.ClsVentasEstatusEntrega.Todas))
                     {
                         foreach (DataRow Detalle in Ventas.DtResultados.Tabla.Rows)
-                            ImprimirLinea(Izquierda(string.Format("{0:0.##}", Detalle["Cantidad"]), 5, FontChica) + Izquierda(Detalle["PSConCaracteristicas"].ToString(), TamañoTicket - 17, FontChica) + Derecha(string.Format("${0:N2}", Detalle["Importe"]), 12, FontChica), FontChica, Brushes.Black, e);
+                            ImprimirLinea(Izquierda(string.Format("{0:0.##}", Detalle["Cantidad"]), 5, FontChica) + Izquierda(Detalle["PSConCaracteristicas"].ToString(), TamañoTicket - 16, FontChica) + Derecha(string.Format("${0:N2}", Detalle["Importe"]), 11, FontChica), FontChica, Brushes.Black, e);
                     }
                     ImprimirLinea(new string('-', TamañoTicket), FontChica, Brushes.Black, e);
                     ImprimirLinea(Renglon("SUBTOTAL", Ventas.SubTotal, FontChica), FontChica, Brushes.Black, e);
@@ -216,8 +216,8 @@ namespace MivoZo.Data.Externa.PV
         /// </summary>
         private void ImprimirCuenta(ClsVentas Ventas, PrintPageEventArgs e)
         {
-            ImprimirLinea(Izquierda("Cuenta: " + Ventas.Cuenta, TamañoTicket / 2, FontChica) + "Mesa: " + Ventas.Mesa, FontChica, Brushes.Black, e);
-            ImprimirLinea(Izquierda("Mesero: " + Ventas.Vendedor, TamañoTicket / 2, FontChica) + "Personas: " + Ventas.NumeroPersonas, FontChica, Brushes.Black, e);
+            ImprimirLinea(string.Format("Cuenta: {0}   Mesa: {1}", Ventas.Cuenta, Ventas.Mesa), FontChica, Brushes.Black, e);
+            ImprimirLinea(string.Format("Mesero: {0}   Personas: {1}", Ventas.Vendedor, Ventas.NumeroPersonas), FontChica, Brushes.Black, e);
         }
 
         private void ImprimirFirma(PrintPageEventArgs e)
@@ -233,7 +233,8 @@ namespace MivoZo.Data.Externa.PV
         /// </summary>
         private string Renglon(string Etiqueta, double Importe, Font Font)
         {
-            return Izquierda(Etiqueta, TamañoTicket - 14, Font) + Derecha(string.Format("${0:N2}", Importe), 14, Font);
+            string Monto = string.Format("${0:N2}", Importe);
+            return Etiqueta.PadRight(Caracteres(TamañoTicket, Font) - Monto.Length) + Monto;
         }
 
         /// <summary>
@@ -299,11 +300,10 @@ namespace MivoZo.Data.Externa.PV
                 printDoc.Print();
             else
             {
-                using (Bitmap Hoja = new Bitmap(400, 2000))
+                Rectangle Pagina = new Rectangle(0, 0, 400, 2000);
+                using (Bitmap Hoja = new Bitmap(Pagina.Width, Pagina.Height))
                 using (Graphics Grafico = Graphics.FromImage(Hoja))
-                {
-                    printDoc_PrintPage(printDoc, new PrintPageEventArgs(Grafico, new Rectangle(0, 0, 400, 2000), new Rectangle(0, 0, 400, 2000), printDoc.DefaultPageSettings));
-                }
+                    printDoc_PrintPage(printDoc, new PrintPageEventArgs(Grafico, Pagina, Pagina, printDoc.DefaultPageSettings));
             }
         }
 
@@ -319,7 +319,7 @@ namespace MivoZo.Data.Externa.PV
                 using (Bitmap Logo = new Bitmap(Ruta))
                 using (Bitmap Ajustado = ResizeBitmap(Logo, Ancho, Logo.Height * Ancho / Logo.Width))
                 {
-                    e.Graphics.DrawImage(Ajustado, xPos, yPos);
+                    e.Graphics.DrawImage(Ajustado, xPos, yPos, Ajustado.Width, Ajustado.Height);
                     yPos += Ajustado.Height;
                 }
             }

@@ -58,13 +58,13 @@ namespace MivoZo.Tests
         /// Servicios.EnPantalla without the Windows Forms synchronization context, under which Mono's WCF calls
         /// now and then wait for their whole timeout.
         /// </summary>
-        public static List<string> EnPantalla(Action accion)
+        public static List<string> EnPantalla(Action accion, Action<Form> responder = null)
         {
             return Servicios.EnPantalla(() =>
             {
                 WindowsFormsSynchronizationContext.AutoInstall = false;
                 accion();
-            });
+            }, responder);
         }
 
         public static object Invoca(object objeto, string metodo, params object[] argumentos)

@@ -35,16 +35,6 @@ namespace MivoZo.Tests
         }
 
         #region Ayudas
-        /// <summary>
-        /// Servicios.EnPantalla without the Windows Forms synchronization context, under which Mono's WCF calls now and
-        /// then wait for their whole timeout (as ImpresionTests found).
-        /// </summary>
-        private static void EnPantalla(Action accion, Action<Form> responder = null) => Servicios.EnPantalla(() =>
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            accion();
-        }, responder);
-
         private static T Campo<T>(Control frm, string nombre) where T : Control => (T)frm.Controls.Find(nombre, true)[0];
 
         private static void Clic(Control frm, string nombre) => Campo<Button>(frm, nombre).PerformClick();
@@ -103,7 +93,7 @@ namespace MivoZo.Tests
         }
 
         /// <summary>FrmCuenta with the account selected; the handlers of the given buttons run in turn.</summary>
-        private static void EnCuenta(int cve, Action<Form> responder, params string[] botones) => EnPantalla(() =>
+        private static void EnCuenta(int cve, Action<Form> responder, params string[] botones) => DatosPV.EnPantalla(() =>
         {
             var frm = Cuentas(cve);
             foreach (string boton in botones) Invoca(frm, boton + "_Click", frm, EventArgs.Empty);
@@ -125,7 +115,7 @@ namespace MivoZo.Tests
         public void AbrirCuenta_EnUnaMesa_QuedaEnElTurnoConSuMesero()
         {
             string cuenta = "Ventana " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 var frm = new FrmCuenta();
                 frm.Show();
@@ -154,7 +144,7 @@ namespace MivoZo.Tests
         public void ReAbrirCuenta_AgregaUnProductoConOpcionYUnCombo()
         {
             int cve = DatosPV.AbreCuenta("Productos");
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 var frm = Cuentas(cve);
                 Invoca(frm, "ReAbrirCuenta");
@@ -234,7 +224,7 @@ namespace MivoZo.Tests
         public void ImprimirCuenta_LaMarcaImpresa()
         {
             int cve = DatosPV.AbreCuenta("Imprimir", (Refresco, 1, 25));
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 var frm = Cuentas(cve);
                 try
@@ -283,7 +273,7 @@ namespace MivoZo.Tests
         {
             var resultado = DialogResult.None;
             bool aceptar = true;
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 using (var pago = new FrmMetodoPago(116, -1, 6, "PUBLICO EN GENERAL", true)) resultado = pago.ShowDialog();
             }, dialogo =>
@@ -303,7 +293,7 @@ namespace MivoZo.Tests
         {
             string cuenta = "Mesero " + Guid.NewGuid().ToString("N").Substring(0, 6);
             DataTable lista = null;
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 var frm = new FrmCuentaMesero();
                 frm.Show();
@@ -337,7 +327,7 @@ namespace MivoZo.Tests
         public void PuntoVenta_VentaDeMostradorPagadaEnEfectivo()
         {
             string cambio = null;
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 var frm = new FrmPuntoVenta();
                 frm.Show();
@@ -385,7 +375,7 @@ namespace MivoZo.Tests
         {
             int cve = DatosPV.AbreCuenta("Cocina", (Taco, 1, 25), (Hamburguesa, 1, 25), (Refresco, 1, 25));
             using (var ventas = new ClsVentas()) ventas.UpdateEstatusEntregaVentaDetalle(cve, -1, ClsVentasEstatusEntrega.Solicitando, ClsVentasEstatusEntrega.Solicitado);
-            EnPantalla(() =>
+            DatosPV.EnPantalla(() =>
             {
                 // The thread's message queue must exist before the form starts its timer, as on the program's main thread.
                 Application.DoEvents();

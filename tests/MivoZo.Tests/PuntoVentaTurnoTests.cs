@@ -33,20 +33,10 @@ namespace MivoZo.Tests
             }
         }
 
-        /// <summary>
-        /// Servicios.EnPantalla without the Windows Forms synchronization context, under which Mono's WCF calls now and
-        /// then wait for their whole timeout (as ImpresionTests found).
-        /// </summary>
-        private static System.Collections.Generic.List<string> EnPantalla(Action accion, Action<Form> responder = null) => Servicios.EnPantalla(() =>
-        {
-            WindowsFormsSynchronizationContext.AutoInstall = false;
-            accion();
-        }, responder);
-
         /// <summary>A shift opened through FrmIniciaTurno with 500 in the till.</summary>
         private static int AbreTurno()
         {
-            Assert.Empty(EnPantalla(() =>
+            Assert.Empty(DatosPV.EnPantalla(() =>
             {
                 using (var frm = new FrmIniciaTurno())
                 {
@@ -74,7 +64,7 @@ namespace MivoZo.Tests
             bool iniciada = false;
             try
             {
-                var mensajes = EnPantalla(
+                var mensajes = DatosPV.EnPantalla(
                     () => iniciada = (bool)typeof(FrmProceso).Assembly.GetType("MivoZo.PV.PVLogic").GetMethod("loadPV").Invoke(null, null),
                     frm =>
                     {
@@ -131,7 +121,7 @@ namespace MivoZo.Tests
             try
             {
                 Assert.False(FrmConfiguracionInicial.ValidaConfiguracion());
-                Assert.Empty(EnPantalla(() =>
+                Assert.Empty(DatosPV.EnPantalla(() =>
                 {
                     using (var frm = new FrmConfiguracionInicial(true))
                     {
@@ -160,7 +150,7 @@ namespace MivoZo.Tests
             ClsImpresion.VistaPrevia = linea => { };
             try
             {
-                Assert.Empty(EnPantalla(() =>
+                Assert.Empty(DatosPV.EnPantalla(() =>
                 {
                     foreach (var (tipo, cantidad) in new[] { (TipoMov.Ingreso, "200"), (TipoMov.Retiro, "80") })
                     {
@@ -202,7 +192,7 @@ namespace MivoZo.Tests
             DataTable totales = null;
             try
             {
-                Assert.Empty(EnPantalla(() =>
+                Assert.Empty(DatosPV.EnPantalla(() =>
                 {
                     using (var frm = new FrmCerrarTurno())
                     {
@@ -244,7 +234,7 @@ namespace MivoZo.Tests
                 pv.AddVentaDetalle(cuenta, 5, 5, 1, 30, 0.16, 0, "", 0, 0, 1, 0.16, true, -1, false);
             }
 
-            var mensajes = EnPantalla(() =>
+            var mensajes = DatosPV.EnPantalla(() =>
             {
                 using (var frm = new FrmCuenta())
                 {
@@ -283,7 +273,7 @@ namespace MivoZo.Tests
         {
             DialogResult resultado = DialogResult.None;
             string mensaje = null;
-            Assert.Empty(EnPantalla(() =>
+            Assert.Empty(DatosPV.EnPantalla(() =>
             {
                 using (var frm = new FrmProceso(92, false))
                 {

@@ -65,7 +65,7 @@ namespace MivoZo.PV.Views
         {
             // Enter submits only when the typed amount, stripped of mask prompts, dollar sign and
             // commas, is above zero; this handler is shared by the amount and description boxes.
-            if (e.KeyCode == Keys.Enter && txtCantidad.Text.Replace(" ", "").Replace("$", "").Replace(",", "").ToDecimal(1) > 0)
+            if (e.KeyCode == Keys.Enter && txtCantidad.Text.Replace("_", "").Replace(" ", "").Replace("$", "").Replace(",", "").ToDecimal(1) > 0)
             {
                 IngresarMovimiento();
             }
@@ -81,7 +81,7 @@ namespace MivoZo.PV.Views
                 MovimientoCaja.CveCorte = ModVarsPV.CorteActual.CveCorteTerminal;
                 // The same characters are stripped here so that Enter and the button parse the
                 // amount alike.
-                var Cantidad = txtCantidad.Text.Replace(" ", "").Replace("$", "").Replace(",", "").ToDouble(1);
+                var Cantidad = txtCantidad.Text.Replace("_", "").Replace(" ", "").Replace("$", "").Replace(",", "").ToDouble(1);
                 if (Cantidad > 0)
                 {
                     // Only type 0 (a withdrawal) is capped by the cash on hand; deposits of any

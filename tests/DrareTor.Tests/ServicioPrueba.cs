@@ -15,7 +15,8 @@ namespace DrareTor.Tests
     /// <summary>
     /// Arranca el servicio como lo hace mono-service (OnStart/OnStop) en su propio AppDomain, con el
     /// App.config del servicio en una carpeta temporal: el SIGAPI de prueba (copia de ejemplo.json)
-    /// y los servicios WCF en puertos libres, y el checador 1 (127.0.0.1:4370) con un usuario y dos checadas.
+    /// y los servicios WCF en puertos libres, y el checador 1 (127.0.0.1:4370) con un usuario y dos checadas;
+    /// con segundoReloj, también el checador 2 (127.0.0.1:4371) con una checada del 103 un día antes de la reciente del 1.
     /// </summary>
     public sealed class ServicioPrueba : IDisposable
     {
@@ -27,7 +28,7 @@ namespace DrareTor.Tests
         private readonly Anfitrion anfitrion;
         private readonly List<ICommunicationObject> canales = new List<ICommunicationObject>();
 
-        public ServicioPrueba()
+        public ServicioPrueba(bool segundoReloj = false)
         {
             Directory.CreateDirectory(Carpeta + "ZKTeco");
             File.WriteAllText(ArchivoReloj(4370), JsonConvert.SerializeObject(new
@@ -35,6 +36,8 @@ namespace DrareTor.Tests
                 Usuarios = new[] { new { EnrollNumber = "101", Nombre = "Ana García", Password = "", Privilegio = 0, Habilitado = true, Tarjeta = "0" } },
                 Registros = new[] { new { EnrollNumber = "101", Fecha = ChecadaReciente }, new { EnrollNumber = "101", Fecha = DateTime.Today.AddMonths(-2) } }
             }));
+            if (segundoReloj)
+                File.WriteAllText(ArchivoReloj(4371), JsonConvert.SerializeObject(new { Usuarios = new object[0], Registros = new[] { new { EnrollNumber = "103", Fecha = ChecadaReciente.AddDays(-1) } } }));
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             File.Copy(Path.Combine(bin, "ejemplo.json"), Carpeta + "sigapi.json");
             int puertoSig = PuertoLibre();

@@ -89,19 +89,28 @@ namespace DrareTor.Tests
         }
 
         [Fact]
-        public void AlIniciar_EnviaASIGAPILasChecadasDelUltimoMes()
-        {
-            for (int i = 0; i < 100 && servicio.DatosSigApi.ChecadorRegistros.Count == 0; i++) Thread.Sleep(100);
-            var registro = Assert.Single(servicio.DatosSigApi.ChecadorRegistros);
-            Assert.Equal(new[] { 1, 101 }, new[] { registro.CveChecador, registro.ChecadorID });
-            Assert.Equal(servicio.ChecadaReciente, registro.Fecha);
-        }
-
-        [Fact]
         public void ChecadorSinConexion_NoDevuelveUsuariosNiLosAgrega()
         {
             Assert.Null(Checador.GetChecadorEmpleado(2, -1));
             Assert.False(Checador.AddChecadorEmpleado(2, Luis, "0", -1));
+        }
+    }
+
+    /// <summary>
+    /// Con los dos checadores en sus archivos: la checada del 2 es anterior a la más reciente del 1.
+    /// </summary>
+    public class SubidaChecadasTests : IDisposable
+    {
+        private readonly ServicioPrueba servicio = new ServicioPrueba(segundoReloj: true);
+
+        public void Dispose() => servicio.Dispose();
+
+        [Fact]
+        public void AlIniciar_EnviaASIGAPILasChecadasDelUltimoMesDeCadaChecador()
+        {
+            for (int i = 0; i < 100 && servicio.DatosSigApi.ChecadorRegistros.Count < 2; i++) Thread.Sleep(100);
+            var registros = servicio.DatosSigApi.ChecadorRegistros.OrderBy(x => x.CveChecador).Select(x => (x.CveChecador, x.ChecadorID, x.Fecha));
+            Assert.Equal(new[] { (1, 101, servicio.ChecadaReciente), (2, 103, servicio.ChecadaReciente.AddDays(-1)) }, registros);
         }
     }
 }

@@ -40,22 +40,24 @@ namespace DrareTor.ChecadorController
                     {
                         ApiZKTeco apicheck = new ApiZKTeco(checador.iPLocal,Mod.ToEntero(checador.puerto));
                         // Every record is read from each terminal, and filtering happens below
-                        // against the shared high-water date.
+                        // against that terminal's own high-water date.
                         var respgetreg = apicheck.GetChecadorRegistroEmpleado(DateTime.MinValue);
                         if (respgetreg != null && respgetreg.IsSuccess)
                         {
                             List<RequestAddChecadorRegistro> registros = new List<RequestAddChecadorRegistro>();
                             //actualiza la fecha a solo tomar lo ultimo que se modifico hace como un mes atras
                             DateTime fecha12meses = DateTime.Now.AddMonths(-1);
+                            DateTime fechalup;
+                            GlobalVars.fechaChecadorlup.TryGetValue(checador.cveChecador, out fechalup);
                             // The cutoff is never older than one month, so a restart sends at most
                             // about a month of records again.
-                            if (fecha12meses > GlobalVars.fechaChecadorlup) 
+                            if (fecha12meses > fechalup) 
                             {
-                                GlobalVars.fechaChecadorlup = fecha12meses;
+                                fechalup = fecha12meses;
                             }
                             // fechanuva tracks the newest record seen, starting from the current
                             // cutoff.
-                            DateTime fechanuva = GlobalVars.fechaChecadorlup;
+                            DateTime fechanuva = fechalup;
                             foreach (var registro in respgetreg.Result)
                             {
                                 RequestAddChecadorRegistro requestadd = new RequestAddChecadorRegistro();
@@ -63,7 +65,7 @@ namespace DrareTor.ChecadorController
                                 requestadd.CveChecador = checador.cveChecador;
                                 requestadd.Fecha = registro.fecha;
                                 // Only records strictly after the cutoff are queued for sending.
-                                if (registro.fecha > GlobalVars.fechaChecadorlup)
+                                if (registro.fecha > fechalup)
                                 {
                                     registros.Add(requestadd);
                                 }
@@ -74,7 +76,7 @@ namespace DrareTor.ChecadorController
                                 }
                             }
                             //coloca la fecha nueva
-                            GlobalVars.fechaChecadorlup = fechanuva;
+                            GlobalVars.fechaChecadorlup[checador.cveChecador] = fechanuva;
                             // The mark is moved before sending, so records in a failed send are
                             // not tried again.
                             RHSIG.AddChecadorRegistro(registros);

@@ -1,5 +1,6 @@
 using DrareTor.Modelos.AppSystem;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 
 namespace DrareTor.Helpers
@@ -13,7 +14,7 @@ namespace DrareTor.Helpers
         public static string UrlApi = ConfigurationManager.AppSettings["UrlApi"].ToString();
         public static string _authorization = "";
        
-        public static DateTime fechaChecadorlup = DateTime.MinValue;
+        public static Dictionary<int, DateTime> fechaChecadorlup = new Dictionary<int, DateTime>();
       
         public static bool continuarService = false;
 

@@ -31,7 +31,7 @@ namespace MivoZo.Tests
             DatosPV.AbreCuenta("J2");
             DatosPV.AbreCuenta("J3");
 
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmJuntarCuenta())
                 {
@@ -57,7 +57,7 @@ namespace MivoZo.Tests
         {
             int cuenta = DatosPV.AbreCuenta("D1", (1, 1, 18), (4, 1, 25));
 
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmDividirCuenta(cuenta))
                 {
@@ -87,7 +87,7 @@ namespace MivoZo.Tests
                 pv.UpdateEstatusEntregaVentaDetalle(cuenta, System.Convert.ToInt32(lineas.Rows[1]["CveVentaDetalleTerminal"]), ClsVentasEstatusEntrega.Todas, ClsVentasEstatusEntrega.EnProceso);
             }
 
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmMesero(cuenta, 6, false, true))
                 {
@@ -102,7 +102,7 @@ namespace MivoZo.Tests
         {
             int cuenta = DatosPV.AbreCuenta("M2", (5, 1.5, 12.5));
 
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmMesero(cuenta, 6, false, true))
                 {
@@ -124,7 +124,7 @@ namespace MivoZo.Tests
             DatosPV.AbreCuenta("Terraza 1");
             DatosPV.AbreCuenta("Barra 2");
 
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmCuenta())
                 {

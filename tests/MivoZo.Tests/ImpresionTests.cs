@@ -54,19 +54,6 @@ namespace MivoZo.Tests
             }
         }
 
-        /// <summary>
-        /// Servicios.EnPantalla without the Windows Forms synchronization context, under which Mono's WCF calls
-        /// now and then wait for their whole timeout.
-        /// </summary>
-        public static List<string> EnPantalla(Action accion, Action<Form> responder = null)
-        {
-            return Servicios.EnPantalla(() =>
-            {
-                WindowsFormsSynchronizationContext.AutoInstall = false;
-                accion();
-            }, responder);
-        }
-
         public static object Invoca(object objeto, string metodo, params object[] argumentos)
         {
             return objeto.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(objeto, argumentos);
@@ -91,7 +78,7 @@ namespace MivoZo.Tests
             ClsImpresion.VistaPrevia = lineas.Add;
             try
             {
-                Assert.Empty(DatosPV.EnPantalla(accion));
+                Assert.Empty(Servicios.EnPantalla(accion));
             }
             finally
             {

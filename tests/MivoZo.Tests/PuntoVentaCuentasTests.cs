@@ -93,7 +93,7 @@ namespace MivoZo.Tests
         }
 
         /// <summary>FrmCuenta with the account selected; the handlers of the given buttons run in turn.</summary>
-        private static void EnCuenta(int cve, Action<Form> responder, params string[] botones) => DatosPV.EnPantalla(() =>
+        private static void EnCuenta(int cve, Action<Form> responder, params string[] botones) => Servicios.EnPantalla(() =>
         {
             var frm = Cuentas(cve);
             foreach (string boton in botones) Invoca(frm, boton + "_Click", frm, EventArgs.Empty);
@@ -115,7 +115,7 @@ namespace MivoZo.Tests
         public void AbrirCuenta_EnUnaMesa_QuedaEnElTurnoConSuMesero()
         {
             string cuenta = "Ventana " + Guid.NewGuid().ToString("N").Substring(0, 6);
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 var frm = new FrmCuenta();
                 frm.Show();
@@ -144,7 +144,7 @@ namespace MivoZo.Tests
         public void ReAbrirCuenta_AgregaUnProductoConOpcionYUnCombo()
         {
             int cve = DatosPV.AbreCuenta("Productos");
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 var frm = Cuentas(cve);
                 Invoca(frm, "ReAbrirCuenta");
@@ -224,7 +224,7 @@ namespace MivoZo.Tests
         public void ImprimirCuenta_LaMarcaImpresa()
         {
             int cve = DatosPV.AbreCuenta("Imprimir", (Refresco, 1, 25));
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 var frm = Cuentas(cve);
                 try
@@ -273,7 +273,7 @@ namespace MivoZo.Tests
         {
             var resultado = DialogResult.None;
             bool aceptar = true;
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 using (var pago = new FrmMetodoPago(116, -1, 6, "PUBLICO EN GENERAL", true)) resultado = pago.ShowDialog();
             }, dialogo =>
@@ -293,7 +293,7 @@ namespace MivoZo.Tests
         {
             string cuenta = "Mesero " + Guid.NewGuid().ToString("N").Substring(0, 6);
             DataTable lista = null;
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 var frm = new FrmCuentaMesero();
                 frm.Show();
@@ -327,7 +327,7 @@ namespace MivoZo.Tests
         public void PuntoVenta_VentaDeMostradorPagadaEnEfectivo()
         {
             string cambio = null;
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 var frm = new FrmPuntoVenta();
                 frm.Show();
@@ -375,7 +375,7 @@ namespace MivoZo.Tests
         {
             int cve = DatosPV.AbreCuenta("Cocina", (Taco, 1, 25), (Hamburguesa, 1, 25), (Refresco, 1, 25));
             using (var ventas = new ClsVentas()) ventas.UpdateEstatusEntregaVentaDetalle(cve, -1, ClsVentasEstatusEntrega.Solicitando, ClsVentasEstatusEntrega.Solicitado);
-            DatosPV.EnPantalla(() =>
+            Servicios.EnPantalla(() =>
             {
                 // The thread's message queue must exist before the form starts its timer, as on the program's main thread.
                 Application.DoEvents();

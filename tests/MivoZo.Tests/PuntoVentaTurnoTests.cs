@@ -36,7 +36,7 @@ namespace MivoZo.Tests
         /// <summary>A shift opened through FrmIniciaTurno with 500 in the till.</summary>
         private static int AbreTurno()
         {
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmIniciaTurno())
                 {
@@ -64,7 +64,7 @@ namespace MivoZo.Tests
             bool iniciada = false;
             try
             {
-                var mensajes = DatosPV.EnPantalla(
+                var mensajes = Servicios.EnPantalla(
                     () => iniciada = (bool)typeof(FrmProceso).Assembly.GetType("MivoZo.PV.PVLogic").GetMethod("loadPV").Invoke(null, null),
                     frm =>
                     {
@@ -121,7 +121,7 @@ namespace MivoZo.Tests
             try
             {
                 Assert.False(FrmConfiguracionInicial.ValidaConfiguracion());
-                Assert.Empty(DatosPV.EnPantalla(() =>
+                Assert.Empty(Servicios.EnPantalla(() =>
                 {
                     using (var frm = new FrmConfiguracionInicial(true))
                     {
@@ -150,7 +150,7 @@ namespace MivoZo.Tests
             ClsImpresion.VistaPrevia = linea => { };
             try
             {
-                Assert.Empty(DatosPV.EnPantalla(() =>
+                Assert.Empty(Servicios.EnPantalla(() =>
                 {
                     foreach (var (tipo, cantidad) in new[] { (TipoMov.Ingreso, "200"), (TipoMov.Retiro, "80") })
                     {
@@ -192,7 +192,7 @@ namespace MivoZo.Tests
             DataTable totales = null;
             try
             {
-                Assert.Empty(DatosPV.EnPantalla(() =>
+                Assert.Empty(Servicios.EnPantalla(() =>
                 {
                     using (var frm = new FrmCerrarTurno())
                     {
@@ -234,7 +234,7 @@ namespace MivoZo.Tests
                 pv.AddVentaDetalle(cuenta, 5, 5, 1, 30, 0.16, 0, "", 0, 0, 1, 0.16, true, -1, false);
             }
 
-            var mensajes = DatosPV.EnPantalla(() =>
+            var mensajes = Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmCuenta())
                 {
@@ -273,7 +273,7 @@ namespace MivoZo.Tests
         {
             DialogResult resultado = DialogResult.None;
             string mensaje = null;
-            Assert.Empty(DatosPV.EnPantalla(() =>
+            Assert.Empty(Servicios.EnPantalla(() =>
             {
                 using (var frm = new FrmProceso(92, false))
                 {

@@ -61,7 +61,30 @@ namespace MivoZo.Tests
         }
 
         /// <summary>
-        /// Runs the action on its own UI thread; every window that opens meanwhile is handed to the responder
+        /// The one UI thread of the tests, with its message loop, as the program has one: Mono's
+        /// WindowsFormsSynchronizationContext posts to a control of the first thread that uses it.
+        /// </summary>
+        private static readonly Control Pantalla = IniciaPantalla();
+
+        private static Control IniciaPantalla()
+        {
+            Control pantalla = null;
+            var lista = new ManualResetEventSlim();
+            var hilo = new Thread(() =>
+            {
+                pantalla = new Control();
+                pantalla.CreateControl();
+                lista.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            hilo.SetApartmentState(ApartmentState.STA);
+            hilo.Start();
+            lista.Wait();
+            return pantalla;
+        }
+
+        /// <summary>
+        /// Runs the action on the UI thread; every window that opens meanwhile is handed to the responder
         /// (message boxes are closed after their caption is kept). Returns the captions of the message boxes.
         /// </summary>
         public static List<string> EnPantalla(Action accion, Action<Form> responder = null)
@@ -69,7 +92,7 @@ namespace MivoZo.Tests
             var mensajes = new List<string>();
             var vistas = new HashSet<Form>();
             Exception error = null;
-            var hilo = new Thread(() =>
+            Pantalla.Invoke(new Action(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
@@ -88,10 +111,7 @@ namespace MivoZo.Tests
                 try { accion(); }
                 catch (Exception ex) { error = ex; }
                 timer.Dispose();
-            });
-            hilo.SetApartmentState(ApartmentState.STA);
-            hilo.Start();
-            hilo.Join();
+            }));
             if (error != null) throw new Exception("Error en la pantalla", error);
             return mensajes;
         }

@@ -44,6 +44,7 @@ namespace MivoZo
             {
                 using (PuntoVentaClient proxy = new PuntoVentaClient(ModVarsPV.EndPointName, ModVarsPV.Address))
                 {
+                    proxy.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                     usuarioPV = proxy.ValidarUsuario(usuario, TxtPassword.Text);
                 }
             }

@@ -15,6 +15,7 @@ namespace MivoZo.Helpers
             {
                 // A new client is created on every call and is never closed here.
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 RequestLogin peticion = new RequestLogin();
 
                 peticion.UserName = usuario;
@@ -35,6 +36,7 @@ namespace MivoZo.Helpers
             try
             {
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.CambiarEmpresa(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
@@ -49,6 +51,7 @@ namespace MivoZo.Helpers
             try
             {
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.GetChecadores(CveUsuario, cveSubProyecto, CveEmpresa);
             }
 
@@ -62,6 +65,7 @@ namespace MivoZo.Helpers
             try
             {
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.GETPersonal(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
@@ -75,6 +79,7 @@ namespace MivoZo.Helpers
             try
             {
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
             }
 
@@ -88,6 +93,7 @@ namespace MivoZo.Helpers
             try
             {
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
             }
 
@@ -109,6 +115,7 @@ namespace MivoZo.Helpers
                 user.CveEmpresa = CveEmpresa;
                 user.CveEstatus = -1;
                 SystemServiceClient u = new SystemServiceClient();
+                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 return u.GetSubProyectos(CveUsuario, CveEmpresa, user);
             }
 

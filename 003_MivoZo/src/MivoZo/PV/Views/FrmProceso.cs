@@ -43,6 +43,7 @@ namespace MivoZo.PV.Views
             {
                 using (PuntoVentaClient proxy = new PuntoVentaClient(ModVarsPV.EndPointName, ModVarsPV.Address))
                 {
+                    proxy.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                     Autoriza = proxy.ValidarUsuario(TxtUsuario.Text.Trim(), TxtPassword.Text);
                 }
             }

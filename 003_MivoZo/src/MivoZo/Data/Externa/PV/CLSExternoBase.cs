@@ -27,6 +27,7 @@ namespace MivoZo.Data.Externa.PV
                 RutaWCF = ModVarsPV.RutaWCF; 
             }
             this.proxy = new PuntoVentaClient(ModVarsPV.EndPointName, String.Format("{0}Clase", RutaWCF));
+            this.proxy.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
         }
         public void OnError(string Mensaje, string Caption, Exception Exeption, MessageBoxIcon Icon = MessageBoxIcon.Error, string InfoAdicional = "")
         {

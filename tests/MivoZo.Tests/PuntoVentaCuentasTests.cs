@@ -92,11 +92,11 @@ namespace MivoZo.Tests
             return frm;
         }
 
-        /// <summary>FrmCuenta with the account selected; the handlers of the given buttons run in turn.</summary>
+        /// <summary>FrmCuenta with the account selected; the given buttons are pressed in turn (a disabled one does nothing).</summary>
         private static void EnCuenta(int cve, Action<Form> responder, params string[] botones) => Servicios.EnPantalla(() =>
         {
             var frm = Cuentas(cve);
-            foreach (string boton in botones) Invoca(frm, boton + "_Click", frm, EventArgs.Empty);
+            foreach (string boton in botones) Clic(frm, boton);
             frm.Close();
         }, responder);
 

@@ -690,6 +690,7 @@ namespace MivoZo.PV.Views
             this.DGVDetalle.Name = "DGVDetalle";
             this.DGVDetalle.ReadOnly = true;
             this.DGVDetalle.RowHeadersVisible = false;
+            this.DGVDetalle.RowTemplate.Height = 25;
             this.DGVDetalle.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVDetalle.Size = new System.Drawing.Size(883, 178);
             this.DGVDetalle.TabIndex = 0;

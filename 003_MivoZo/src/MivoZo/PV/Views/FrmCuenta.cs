@@ -144,6 +144,7 @@ namespace MivoZo.PV.Views
                             BtnBorrarCuenta.Enabled = false;
                             BtnCambiarMesero.Enabled = false;
                             BtnDividirCuenta.Enabled = false;
+                            BtnJuntarCuenta.Enabled = false;
                         }
                         else
                         {
@@ -156,6 +157,7 @@ namespace MivoZo.PV.Views
                             BtnBorrarCuenta.Enabled = !tImpreso;
                             BtnCambiarMesero.Enabled = !tImpreso;
                             BtnDividirCuenta.Enabled = !tImpreso;
+                            BtnJuntarCuenta.Enabled = !tImpreso;
                         }
                         // The discount shown combines per-line Descuento with the absolute value
                         // of negative Importe lines. Lines with a negative Importe are treated as
@@ -402,6 +404,7 @@ namespace MivoZo.PV.Views
             BtnBorrarCuenta.Enabled = false;
             BtnCambiarMesero.Enabled = false;
             BtnDividirCuenta.Enabled = false;
+            BtnJuntarCuenta.Enabled = false;
         }
 
         private void procesoImprimirComanda_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)

@@ -140,6 +140,7 @@ namespace MivoZo.PV.Views
             this.DGVDividir1.Name = "DGVDividir1";
             this.DGVDividir1.ReadOnly = true;
             this.DGVDividir1.RowHeadersVisible = false;
+            this.DGVDividir1.RowTemplate.Height = 28;
             this.DGVDividir1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVDividir1.Size = new System.Drawing.Size(400, 141);
             this.DGVDividir1.TabIndex = 4;
@@ -189,6 +190,7 @@ namespace MivoZo.PV.Views
             this.DGVDividir.Location = new System.Drawing.Point(12, 45);
             this.DGVDividir.Name = "DGVDividir";
             this.DGVDividir.RowHeadersVisible = false;
+            this.DGVDividir.RowTemplate.Height = 28;
             this.DGVDividir.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVDividir.Size = new System.Drawing.Size(400, 435);
             this.DGVDividir.TabIndex = 3;
@@ -255,6 +257,7 @@ namespace MivoZo.PV.Views
             this.DGVDividir2.Name = "DGVDividir2";
             this.DGVDividir2.ReadOnly = true;
             this.DGVDividir2.RowHeadersVisible = false;
+            this.DGVDividir2.RowTemplate.Height = 28;
             this.DGVDividir2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVDividir2.Size = new System.Drawing.Size(400, 141);
             this.DGVDividir2.TabIndex = 5;
@@ -308,6 +311,7 @@ namespace MivoZo.PV.Views
             this.DGVDividir3.Name = "DGVDividir3";
             this.DGVDividir3.ReadOnly = true;
             this.DGVDividir3.RowHeadersVisible = false;
+            this.DGVDividir3.RowTemplate.Height = 28;
             this.DGVDividir3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.DGVDividir3.Size = new System.Drawing.Size(400, 141);
             this.DGVDividir3.TabIndex = 6;

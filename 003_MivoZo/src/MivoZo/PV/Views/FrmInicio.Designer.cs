@@ -154,9 +154,13 @@ namespace MivoZo.PV.Views
             {
                 if (newWidht < currentForm.MinimumSize.Width) newWidht = currentForm.MinimumSize.Width;
                 if (newHeight < currentForm.MinimumSize.Height) newHeight = currentForm.MinimumSize.Height;
-                currentForm.Size = new System.Drawing.Size(newWidht, newHeight);
             }
             PnlBodyForms.Size = new System.Drawing.Size(newWidht, newHeight);
+            // The form is anchored to PnlBodyForms: it is sized after the panel, or the panel's change is added to it again.
+            if (currentForm != null)
+            {
+                currentForm.Size = new System.Drawing.Size(newWidht, newHeight);
+            }
         }
 
         private void activeMenu(string buttonname)

@@ -212,6 +212,7 @@ namespace MivoZo.PV.Views
             DGVSeparar.Location = new System.Drawing.Point(12, 127);
             DGVSeparar.Name = "DGVSeparar";
             DGVSeparar.RowHeadersVisible = false;
+            DGVSeparar.RowTemplate.Height = 28;
             DGVSeparar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             DGVSeparar.Size = new System.Drawing.Size(400, 435);
             DGVSeparar.TabIndex = 21;
@@ -278,6 +279,7 @@ namespace MivoZo.PV.Views
             DGVJuntar.Location = new System.Drawing.Point(486, 127);
             DGVJuntar.Name = "DGVJuntar";
             DGVJuntar.RowHeadersVisible = false;
+            DGVJuntar.RowTemplate.Height = 28;
             DGVJuntar.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             DGVJuntar.Size = new System.Drawing.Size(400, 435);
             DGVJuntar.TabIndex = 22;

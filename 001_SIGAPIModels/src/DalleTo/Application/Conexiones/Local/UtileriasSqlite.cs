@@ -110,11 +110,11 @@ namespace DalleTo.Application.Conexiones.Local
             {
                 // The link is keyed on user and company, and the delete runs first, so each user
                 // and company pair keeps exactly one subproject row.
-                sb.AppendLine("  DELETE  FROM  T_Usuarios_SubProyectos  WHERE CveUsuario =@CveUsuario AND CveEmpresa=@CveEmpresa; ");
+                sb.AppendLine("  DELETE  FROM  T_Usuarios_SubProyectos  WHERE CveUsuario =@CveUsuario AND CveEmpresa=(CASE WHEN @CveEmpresa=-1 THEN (SELECT CveEmpresa FROM T_Usuarios WHERE CveUsuario =@CveUsuario) ELSE @CveEmpresa END); ");
                 sb.AppendLine("INSERT INTO  T_Usuarios_SubProyectos ( CveUsuario, CveEmpresa,cveSubProyecto)");
-                // The link stores the CveEmpresa argument as passed, so a call with -1 stores -1
-                // as the company here even though T_Usuarios keeps its old value.
-                sb.AppendLine("                  VALUES(@CveUsuario,@CveEmpresa,@cveSubProyecto);");
+                // The link stores the CveEmpresa argument as passed, except that a call with -1
+                // stores the company kept in T_Usuarios.
+                sb.AppendLine("                  VALUES(@CveUsuario,CASE WHEN @CveEmpresa=-1 THEN (SELECT CveEmpresa FROM T_Usuarios WHERE CveUsuario =@CveUsuario) ELSE @CveEmpresa END,@cveSubProyecto);");
             }
             try
             {

@@ -179,7 +179,7 @@ namespace DalleTo.Helpers.Conexiones.LocalSQLite
                     if (!dataReader.IsDBNull(dataReader.GetOrdinal(property.Name)))
                     {
                         Type convertTo = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                        String _Valpropiedad=property.PropertyType.Name;
+                        String _Valpropiedad=convertTo.Name;
                         switch (_Valpropiedad)
                         {
                             case "Boolean":

@@ -110,7 +110,7 @@ namespace DalleTo.Helpers.Conexiones.SIGAPI
                     {
                         ModExtensiones.GuardaLog($"{tituloLog}{ModVars.NewLine}{route}" +
                                                 $"{ModVars.NewLine}StatusCode:{response.StatusCode}" +
-                                                $"{ModVars.NewLine}{response.RequestMessage}{ModVars.NewLine}"
+                                                $"{ModVars.NewLine}{response.RequestMessage?.Method} {response.RequestMessage?.RequestUri}{ModVars.NewLine}"
                                                 , ModVars.DalleToLog);
                     }
                 }

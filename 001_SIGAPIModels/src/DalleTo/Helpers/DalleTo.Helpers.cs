@@ -248,7 +248,7 @@ namespace DalleTo.Helpers
         /// <returns>Texto de lo evaluado mid</returns>
         public static string Mid(string s, int a, int b)
         {
-            return s.Substring(a - 1, b);
+            return s.Substring(a - 1, Math.Min(b, s.Length - (a - 1)));
         }
 
         #endregion

@@ -19,9 +19,9 @@ namespace SIGAPI.Models.Proveedores.Response
         public string UUID { get; set; }
         public long CveFactura { get; set; }
         /// <summary>
-        /// RFC is typed as long here, but as string in Empresa and ResponseProveedores.
+        /// RFC is typed as string here, as in Empresa and ResponseProveedores.
         /// </summary>
-        public long RFC { get; set; }
+        public string RFC { get; set; }
         public long CveTipoConcepto { get; set; }
         public decimal Original { get; set; }
         public decimal SubTotal { get; set; }

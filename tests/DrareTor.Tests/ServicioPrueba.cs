@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IdentityModel.Tokens.Jwt;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -57,6 +58,11 @@ namespace DrareTor.Tests
 
         public void Detener() => anfitrion.Detener();
 
+        /// <summary>
+        /// Deja guardado como token del servicio uno que venció hace un minuto
+        /// </summary>
+        public void TokenVencido() => anfitrion.Token(new JwtSecurityTokenHandler().WriteToken(new JwtSecurityToken(expires: DateTime.UtcNow.AddMinutes(-1))));
+
         public string ArchivoReloj(int puerto) => $"{Carpeta}ZKTeco/127.0.0.1_{puerto}.json";
 
         public JObject Reloj(int puerto) => JObject.Parse(File.ReadAllText(ArchivoReloj(puerto)));
@@ -107,6 +113,8 @@ namespace DrareTor.Tests
         }
 
         public void Detener() => Invocar("OnStop", null);
+
+        public void Token(string token) => Helpers.GlobalVars._authorization = token;
 
         public string EstadoHosts => $"{servicio.Systemservice?.State},{servicio.hostPVservice?.State},{servicio.hostChecadorservice?.State}";
 

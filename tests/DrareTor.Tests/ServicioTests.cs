@@ -74,6 +74,14 @@ namespace DrareTor.Tests
         }
 
         [Fact]
+        public void SetPersonalChecador_ConElTokenRecienVencido_IniciaSesionDeNuevoYLoEnvia()
+        {
+            servicio.TokenVencido();
+            Checador.SetPersonalChecador(new List<RequestPersonalChecadorUp> { new RequestPersonalChecadorUp { CvePersonal = 102, cveChecador = 1, checadorID = 102 } }, -1);
+            Assert.Equal(102, servicio.DatosSigApi.Personal.Single(x => x.CvePersonal == 102).ChecadorID);
+        }
+
+        [Fact]
         public void Login_DevuelveElUsuarioDeSIGAPI()
         {
             var login = Checador.Login(new RequestLogin { UserName = "maria.lopez", Password = "Checador2024", CveEmpresa = -1 });

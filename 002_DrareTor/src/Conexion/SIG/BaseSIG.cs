@@ -82,9 +82,9 @@ namespace DrareTor.Conexion.SIG
                 http.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
                 if (needauthorization)
                 {
-                    // Sign-in runs only when the expiry value is earlier than three minutes before
+                    // Sign-in runs only when the expiry value is earlier than three minutes after
                     // the current UTC time.
-                    if (GetTokenExpirationValue < DateTime.UtcNow.AddMinutes(-3))
+                    if (GetTokenExpirationValue < DateTime.UtcNow.AddMinutes(3))
                     {
                         try
                         {

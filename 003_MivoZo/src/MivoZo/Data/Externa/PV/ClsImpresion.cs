@@ -385,7 +385,7 @@ namespace MivoZo.Data.Externa.PV
 
             ClaveDecimales = "N";
             // Characters before "." go to Num and characters after it go to Centavos. A minus sign
-            // stays in Num as its first character.
+            // is removed from Num afterwards so it is not read as a digit place.
             for (int i = 1; i <= Strings.Len(Parte11); i++)
             {
                 if (Strings.Mid(Parte11, i, 1) == ".")
@@ -395,6 +395,8 @@ namespace MivoZo.Data.Externa.PV
                 else
                     Centavos += Strings.Mid(Parte11, i, 1);
             }
+
+            Num = Num.TrimStart('-');
 
             // One decimal digit means tenths, so it is padded: 0.5 gives "50", which reads as
             // 50/100.
@@ -671,13 +673,13 @@ namespace MivoZo.Data.Externa.PV
                 // sign are returned in upper case, and the other cases keep lower case.
                 if (Centavos != "")
                 {
-                    // A leading "-" in Num is detected here to prefix "menos".
-                    if (Strings.Mid(Num, 1, 1) == "-")
+                    // A leading "-" in Parte11 is detected here to prefix "menos".
+                    if (Strings.Mid(Parte11, 1, 1) == "-")
                         NumLetra = "menos " + Leyenda + "con " + Centavos + "/100 M.N.";
                     else
                         NumLetra = Leyenda + "con " + Centavos + "/100 M.N.";
                 }
-                else if (Strings.Mid(Num, 1, 1) == "-")
+                else if (Strings.Mid(Parte11, 1, 1) == "-")
                     NumLetra = "menos " + Leyenda;
                 else
                     NumLetra = Strings.UCase(Leyenda);

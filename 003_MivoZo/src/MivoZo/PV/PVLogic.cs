@@ -33,7 +33,7 @@ namespace MivoZo.PV
                 {
                     using (var sucursal = new ClsSucursales())
                     {
-                        if (Empresa.GetEmpresas())
+                        if (Empresa.GetEmpresas() && Empresa.DtResultados.Tabla.Rows.Count > 0)
                         {
                             // A fresh user is built here, replacing any previous UsuarioActual, so
                             // nothing from an earlier login carries over.
@@ -44,7 +44,7 @@ namespace MivoZo.PV
                             m.ModVarsPV.UsuarioActual.CveEmpresa = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
                             m.ModVarsPV.UsuarioActual.Empresa.cveEmpresaField = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
                             m.ModVarsPV.UsuarioActual.Empresa.empresa1Field = Empresa.DtResultados.Tabla.Rows[0]["Empresa"].ToString();
-                            if (sucursal.GetSucursales())
+                            if (sucursal.GetSucursales() && sucursal.DtResultados.Tabla.Rows.Count > 0)
                             {
                                 m.ModVarsPV.UsuarioActual.CveSucursal = sucursal.DtResultados.Tabla.Rows[0]["CveSucursal"].ToString().ToEntero();
                                 m.ModVarsPV.UsuarioActual.Sucursal = sucursal.DtResultados.Tabla.Rows[0]["Sucursal"].ToString();

@@ -79,6 +79,12 @@ namespace MivoZo.PV.Views
         /// </summary>
         private void timerComandas_Tick(object sender, EventArgs e)
         {
+            if (procesoComandas.IsBusy)
+            {
+                // RunWorkerCompleted starts the timer again once the current run ends.
+                timerComandas.Stop();
+                return;
+            }
             // Both paging buttons start disabled on every refresh. Only the -10 and -20 reports
             // from the worker can turn them back on.
             BtnComandaAtrasar.Enabled = false;

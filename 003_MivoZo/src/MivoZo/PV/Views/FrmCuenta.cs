@@ -309,7 +309,11 @@ namespace MivoZo.PV.Views
                 // All existing payments are removed before the new ones are added. This lets
                 // "Cambiar Pago" on a paid tab replace its payments instead of stacking
                 // duplicates. If detail loading failed, nothing is removed.
-                if (!conError && ventas.RemoveVta_VentasPago(tCveVentaTerminal, -1))
+                if (!conError && !ventas.RemoveVta_VentasPago(tCveVentaTerminal, -1))
+                {
+                    conError = true;
+                }
+                if (!conError)
                 {
                     foreach (ClsMetodosPago.ClsMetodosPagoModel metodo in MetodoPago)
                     {
@@ -379,9 +383,12 @@ namespace MivoZo.PV.Views
             FrmMesero mesero = new FrmMesero(tCveVentaTerminal, tCveEstatusFactura, tImpreso, true);
             mesero.ShowDialog();
             // The comanda worker starts only after the waiter dialog closes, with the tab key that
-            // dialog returns. RunWorkerAsync throws InvalidOperationException if a previous print
-            // is still running.
-            procesoImprimirComanda.RunWorkerAsync(mesero.CveVentaTerminal);
+            // dialog returns. It does not start while a previous print is still running; the
+            // lines left unprinted go out with the next one.
+            if (!procesoImprimirComanda.IsBusy)
+            {
+                procesoImprimirComanda.RunWorkerAsync(mesero.CveVentaTerminal);
+            }
             CargaCuentas();
             CargaCuenta(true);
         }

@@ -29,7 +29,8 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             System.Data.DataTable dtchecadores = new System.Data.DataTable();
             ClsBD sqlite_datasource = new ClsBD();
             string strquer = "SELECT * FROM CHECADORES;";
-            dtchecadores = sqlite_datasource.EjecutaSqlDT(strquer);
+            try { dtchecadores = sqlite_datasource.EjecutaSqlDT(strquer); }
+            finally { sqlite_datasource.Desconectar(); }
             // Grid columns bind by DataPropertyName to IDCHECADOR, NOMBRE, IPCHECADOR and PUERTO,
             // so the table's column names must match.
             DGVchecadores.DataSource = dtchecadores;

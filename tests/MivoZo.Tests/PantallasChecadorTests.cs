@@ -72,15 +72,16 @@ namespace MivoZo.Tests
         }
 
         /// <summary>
-        /// Generar with the chosen clock between two dates, then, given a file, Descargar into it; returns the report.
-        /// Runs without the fixture's watcher, which cancels every message box: Mono's save dialog asks "create it?"
-        /// and must get OK.
+        /// Generar with the chosen clock between two dates, then, given a file, Descargar into it; returns the report
+        /// and the number of message boxes that Generar showed. Runs without the fixture's watcher, which cancels every
+        /// message box: Mono's save dialog asks "create it?" and must get OK.
         /// </summary>
-        private DataTable Reporte(string ip, int puerto, string libro = null)
+        private DataTable Reporte(string ip, int puerto, out int avisos, string libro = null)
         {
             new ClsBD().EjecutaSQL("INSERT INTO CHECADORES (NOMBRE,IPCHECADOR,PUERTO) VALUES('Reloj',@ip,@puerto);",
                 new System.Data.SQLite.SQLiteParameter("@ip", ip), new System.Data.SQLite.SQLiteParameter("@puerto", puerto.ToString()));
             DataTable tabla = null;
+            int mensajes = 0;
             Exception error = null;
             var hilo = new Thread(() =>
             {
@@ -92,9 +93,6 @@ namespace MivoZo.Tests
                         Control<ComboBox>(frm, "DdlChecadores").SelectedIndex = 1;
                         Control<DateTimePicker>(frm, "txtFechaInicio").Value = new DateTime(2021, 3, 1, 7, 0, 0);
                         Control<DateTimePicker>(frm, "txtFechaFin").Value = new DateTime(2021, 3, 2, 20, 0, 0);
-                        Clic(frm, "BtnGenerar");
-                        tabla = (DataTable)Control<DataGridView>(frm, "DTGVReporte").DataSource;
-                        if (libro == null) return;
 
                         var vistas = new HashSet<Form>();
                         var dialogo = new System.Windows.Forms.Timer { Interval = 50 };
@@ -107,7 +105,10 @@ namespace MivoZo.Tests
                             }
                         };
                         dialogo.Start();
-                        Clic(frm, "BtnDescargar");
+                        Clic(frm, "BtnGenerar");
+                        tabla = (DataTable)Control<DataGridView>(frm, "DTGVReporte").DataSource;
+                        mensajes = vistas.Count;
+                        if (libro != null) Clic(frm, "BtnDescargar");
                         dialogo.Dispose();
                         // The screen never disposes its SaveFileDialog; Mono would keep its window in OpenForms.
                         vistas.ToList().ForEach(x => x.Dispose());
@@ -119,6 +120,7 @@ namespace MivoZo.Tests
             hilo.Start();
             hilo.Join();
             if (error != null) throw new Exception("Error en la pantalla", error);
+            avisos = mensajes;
             return tabla;
         }
 
@@ -136,7 +138,7 @@ namespace MivoZo.Tests
             string libro = Path.Combine(Directory.GetCurrentDirectory(), "Asistencia.xlsx");
             try
             {
-                var tabla = Reporte("127.0.0.1", 14370, libro);
+                var tabla = Reporte("127.0.0.1", 14370, out _, libro);
 
                 var fila = tabla.Rows.Cast<DataRow>().Single();
                 Assert.Equal(new object[] { "7", "Ana García", "08:00 - 14:00\r\n15:00 - 18:05", "08:01" }, fila.ItemArray);
@@ -154,12 +156,11 @@ namespace MivoZo.Tests
         }
 
         [Fact]
-        public void ReporteChecadores_RelojQueNoContesta_ReporteVacio()
+        public void ReporteChecadores_RelojQueNoContesta_LoAvisaConElReporteVacio()
         {
-            var tabla = Reporte("127.0.0.1", 14399);
+            var tabla = Reporte("127.0.0.1", 14399, out int avisos);
 
-            // Nothing read, no error: the employee and day columns with no rows.
-            Assert.Equal(4, tabla.Columns.Count);
+            Assert.Equal(1, avisos);
             Assert.Equal(0, tabla.Rows.Count);
         }
 

@@ -134,6 +134,8 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                 try
                 {
                     bIsConnected = axCZKEM1.Connect_Net(TxtSelectIP.Text, TxtSelecPuerto.Text.ToEntero());
+                    if (!bIsConnected)
+                        throw new Exception("no se pudo establecer la conexión.");
 
                     // The device is disabled while its logs and users are read and enabled again
                     // in finally, which only runs that step when Connect_Net succeeded.

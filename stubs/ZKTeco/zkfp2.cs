@@ -111,6 +111,12 @@ namespace libzkfpcsharp
             return handle;
         }
 
+        public static int DBFree(IntPtr dbHandle)
+        {
+            lock (bases) bases.Remove(dbHandle);
+            return zkfperrdef.ZKFP_ERR_OK;
+        }
+
         public static int DBAdd(IntPtr dbHandle, int fid, byte[] regTemplate)
         {
             lock (bases) bases[dbHandle][fid] = regTemplate.Take(LargoPlantilla).ToArray();

@@ -296,6 +296,9 @@ namespace MivoZo.Views.RelojChecador.Views
                 // Pauses between polls so the loop does not spin on the reader.
                 Thread.Sleep(200);
             }
+            zkfp2.DBFree(mDBHandle);
+            zkfp2.CloseDevice(mDevHandle);
+            zkfp2.Terminate();
         }
         /// <summary>
         /// Muestra la imagen capturada en el formulario
@@ -449,9 +452,13 @@ namespace MivoZo.Views.RelojChecador.Views
             /// <param name="e"></param>
             private void FrmNewPersonalChecador_FormClosing(object sender, FormClosingEventArgs e)
             {
-                // Only signals the capture loop to end; the loop notices it after its current
-                // capture and sleep.
+                // Signals the capture loop to end; the loop notices it after its current
+                // capture and sleep and then releases the reader and the library.
                 bIsTimeToDie = true;
+                if (mDevHandle == IntPtr.Zero)
+                {
+                    zkfp2.Terminate();
+                }
             }
 
 

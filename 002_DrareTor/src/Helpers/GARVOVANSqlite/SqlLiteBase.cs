@@ -201,9 +201,9 @@ namespace DrareTor.Helpers.GARVOVANSqlite
                     if (!dataReader.IsDBNull(dataReader.GetOrdinal(pi.Name)))
                     {
                         var t = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
-                        // Switches on the declared type name, so nullable properties such as bool?
-                        // fall to the default branch and go through Convert.ChangeType.
-                        switch (pi.PropertyType.Name)
+                        // Switches on the underlying type name, so bool? and DateTime? take the
+                        // same branches as bool and DateTime.
+                        switch (t.Name)
                         {
                             case "Boolean":
                                 // Any text containing "1" or "TRUE" after upper-casing counts as

@@ -168,12 +168,12 @@ namespace MivoZo.Helpers
             return new string(chars);
         }
         /// <summary>
-        /// Works like a VB-style Mid with a 1-based start: Mid("abcdef", 2, 3) gives "bcd". It
-        /// throws when the range falls outside the string.
+        /// Works like a VB-style Mid with a 1-based start: Mid("abcdef", 2, 3) gives "bcd". A
+        /// length past the end gives the characters that remain.
         /// </summary>
         public static string Mid(string s, int a, int b)
         {
-            return s.Substring((a - 1), b);
+            return s.Substring((a - 1), Math.Min(b, s.Length - (a - 1)));
         }
         /*esta fn se puede usar como extension con solo escribir dt.*/
         public static DataTable FiltraParametros(this DataTable dt, String RowFilter, String Orderby = "", string[] DistinctColumns = null)

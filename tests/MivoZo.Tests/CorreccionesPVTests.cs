@@ -9,7 +9,7 @@ using Xunit;
 namespace MivoZo.Tests
 {
     /// <summary>
-    /// Issue 12: the point of sale's slips, each through its form's own handlers.
+    /// The point of sale's slips, each through its form's own handlers.
     /// </summary>
     [Collection("Servicios")]
     public class CorreccionesPVTests

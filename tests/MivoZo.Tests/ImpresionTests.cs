@@ -66,7 +66,7 @@ namespace MivoZo.Tests
     }
 
     /// <summary>
-    /// Issue 11: the tickets, drawn without a printer (ClsImpresion.VistaPrevia) and read back line by line.
+    /// The tickets, drawn without a printer (ClsImpresion.VistaPrevia) and read back line by line.
     /// </summary>
     [Collection("Servicios")]
     public class ImpresionTests

@@ -16,7 +16,7 @@ using Xunit;
 namespace MivoZo.Tests
 {
     /// <summary>
-    /// The point of sale's account screens (issue 10) against the example data: the cashier "usuario.demo" with an open shift,
+    /// The point of sale's account screens against the example data: the cashier "usuario.demo" with an open shift,
     /// as PVLogic leaves the program. Dialogs that a screen opens are answered by the responder of Servicios.EnPantalla.
     /// </summary>
     [Collection("Servicios")]
@@ -233,7 +233,7 @@ namespace MivoZo.Tests
                 }
                 catch (TargetInvocationException ex) when (ex.InnerException is InvalidPrinterException)
                 {
-                    // This machine has no printer; the ticket itself is the printing issue's.
+                    // This machine has no printer; the ticket itself is ImpresionTests'.
                 }
                 frm.Close();
             });
@@ -338,7 +338,7 @@ namespace MivoZo.Tests
                 }
                 catch (InvalidPrinterException)
                 {
-                    // This machine has no printer; the ticket itself is the printing issue's.
+                    // This machine has no printer; the ticket itself is ImpresionTests'.
                 }
                 cambio = Campo<Label>(frm, "LblCambio").Text;
                 frm.Close();

@@ -12,7 +12,7 @@ using Xunit;
 namespace MivoZo.Tests
 {
     /// <summary>
-    /// Issue 9: the terminal's configuration, the start of the point of sale, the shift (open, cash in and out, close)
+    /// The terminal's configuration, the start of the point of sale, the shift (open, cash in and out, close)
     /// and the authorised discount, against the example data (cashier usuario.demo, company 119).
     /// </summary>
     [Collection("Servicios")]

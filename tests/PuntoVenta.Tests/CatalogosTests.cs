@@ -5,7 +5,7 @@ using Xunit;
 namespace PuntoVenta.Tests
 {
     /// <summary>
-    /// Issue 5: users, company and catalogues through the desktop client.
+    /// Users, company and catalogues through the desktop client.
     /// </summary>
     [Collection("PV")]
     public class CatalogosTests

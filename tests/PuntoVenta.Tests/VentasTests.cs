@@ -9,7 +9,7 @@ using Xunit;
 namespace PuntoVenta.Tests
 {
     /// <summary>
-    /// Issue 6: accounts, order lines, payments, shifts and cash movements through the desktop client,
+    /// Accounts, order lines, payments, shifts and cash movements through the desktop client,
     /// with the arguments its screens send.
     /// </summary>
     [Collection("PV")]

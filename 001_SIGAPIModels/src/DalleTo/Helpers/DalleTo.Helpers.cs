@@ -93,9 +93,7 @@ namespace DalleTo.Helpers
         public static int ToEntero(this string Obj)
         {
             int NVal = 0;
-            string strObj = Obj.ToString();
-
-            strObj = strObj.Trim().Replace(",", "");
+            string strObj = Obj.Trim().Replace(",", "");
             int.TryParse(strObj, out NVal);
             return NVal;
         }
@@ -167,7 +165,7 @@ namespace DalleTo.Helpers
                 {
                     try
                     {
-                        NFecha = Convert.ToDateTime(Str.ToString().Trim(), culture);
+                        NFecha = Convert.ToDateTime(Str.Trim(), culture);
                     }
                     catch (Exception)
                     {
@@ -185,8 +183,7 @@ namespace DalleTo.Helpers
         /// <returns>Valor de la propiedad del objeto propuesta</returns>
         public static object GetValObjDy(this object obj, string propertyName)
         {
-            var x = obj.GetType().GetProperty(propertyName).GetValue(obj, null);
-            return x;
+            return obj.GetType().GetProperty(propertyName).GetValue(obj, null);
         }
         #endregion
 
@@ -242,13 +239,13 @@ namespace DalleTo.Helpers
         /// <summary>
         /// Imitador de la funcion MID de VB6
         /// </summary>
-        /// <param name="s">String a recortar</param>
-        /// <param name="a">Indice de inicio a leer</param>
-        /// <param name="b">Cantidad de caracteres a evaluar</param>
+        /// <param name="texto">String a recortar</param>
+        /// <param name="inicio">Indice de inicio a leer</param>
+        /// <param name="longitud">Cantidad de caracteres a evaluar</param>
         /// <returns>Texto de lo evaluado mid</returns>
-        public static string Mid(string s, int a, int b)
+        public static string Mid(string texto, int inicio, int longitud)
         {
-            return s.Substring(a - 1, Math.Min(b, s.Length - (a - 1)));
+            return texto.Substring(inicio - 1, Math.Min(longitud, texto.Length - (inicio - 1)));
         }
 
         #endregion

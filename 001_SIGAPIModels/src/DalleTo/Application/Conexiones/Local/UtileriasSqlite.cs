@@ -299,7 +299,7 @@ namespace DalleTo.Application.Conexiones.Local
         /// Insert only when no row already holds this CvePersonal; an existing record is left as is
         /// and the call still returns true.
         /// </summary>
-        public bool AddPersonal(PersonalsqliteModel user)
+        public bool AddPersonal(PersonalsqliteModel personal)
         {
             bool sw;
             StringBuilder sb = new StringBuilder();
@@ -312,19 +312,19 @@ namespace DalleTo.Application.Conexiones.Local
             try
             {
                 bd.ClearCommand(sb.ToString());
-                bd.command.Parameters.Add(new SQLiteParameter("@CvePersonal", user.CvePersonal));
-                bd.command.Parameters.Add(new SQLiteParameter("@CveEmpresa", user.CveEmpresa));
-                bd.command.Parameters.Add(new SQLiteParameter("@cveSubProyecto", user.cveSubProyecto));
-                bd.command.Parameters.Add(new SQLiteParameter("@Codigo", user.Codigo));
-                bd.command.Parameters.Add(new SQLiteParameter("@NombreCompleto", user.NombreCompleto));
-                bd.command.Parameters.Add(new SQLiteParameter("@CodigoNombreCompleto", user.CodigoNombreCompleto));
-                bd.command.Parameters.Add(new SQLiteParameter("@Nombre", user.Nombre));
-                bd.command.Parameters.Add(new SQLiteParameter("@APaterno", user.APaterno));
-                bd.command.Parameters.Add(new SQLiteParameter("@AMaterno", user.AMaterno));
-                bd.command.Parameters.Add(new SQLiteParameter("@Huella", user.Huella));
-                bd.command.Parameters.Add(new SQLiteParameter("@CveUsuarioModifico", user.CveUsuarioModifico));
-                bd.command.Parameters.Add(new SQLiteParameter("@Huellaporvincular", user.Huellaporvincular));
-                bd.command.Parameters.Add(new SQLiteParameter("@estatus", user.estatus));
+                bd.command.Parameters.Add(new SQLiteParameter("@CvePersonal", personal.CvePersonal));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveEmpresa", personal.CveEmpresa));
+                bd.command.Parameters.Add(new SQLiteParameter("@cveSubProyecto", personal.cveSubProyecto));
+                bd.command.Parameters.Add(new SQLiteParameter("@Codigo", personal.Codigo));
+                bd.command.Parameters.Add(new SQLiteParameter("@NombreCompleto", personal.NombreCompleto));
+                bd.command.Parameters.Add(new SQLiteParameter("@CodigoNombreCompleto", personal.CodigoNombreCompleto));
+                bd.command.Parameters.Add(new SQLiteParameter("@Nombre", personal.Nombre));
+                bd.command.Parameters.Add(new SQLiteParameter("@APaterno", personal.APaterno));
+                bd.command.Parameters.Add(new SQLiteParameter("@AMaterno", personal.AMaterno));
+                bd.command.Parameters.Add(new SQLiteParameter("@Huella", personal.Huella));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveUsuarioModifico", personal.CveUsuarioModifico));
+                bd.command.Parameters.Add(new SQLiteParameter("@Huellaporvincular", personal.Huellaporvincular));
+                bd.command.Parameters.Add(new SQLiteParameter("@estatus", personal.estatus));
                 bd.ExecuteNonQuery();
                 sw = true;
             }
@@ -445,7 +445,7 @@ namespace DalleTo.Application.Conexiones.Local
         /// Plain insert with no duplicate check, so a staff member can hold several time clock
         /// rows, including repeated ones.
         /// </summary>
-        public bool AddPersonalChecador(PersonalChecadorsqliteModel user)
+        public bool AddPersonalChecador(PersonalChecadorsqliteModel personalChecador)
         {
             bool sw;
             StringBuilder sb = new StringBuilder();
@@ -456,14 +456,14 @@ namespace DalleTo.Application.Conexiones.Local
             try
             {
                 bd.ClearCommand(sb.ToString());
-                bd.command.Parameters.Add(new SQLiteParameter("@CvePersonal", user.CvePersonal));
-                bd.command.Parameters.Add(new SQLiteParameter("@CveEmpresa", user.CveEmpresa));
-                bd.command.Parameters.Add(new SQLiteParameter("@CveChecador", user.CveChecador));
-                bd.command.Parameters.Add(new SQLiteParameter("@id", user.id));
-                bd.command.Parameters.Add(new SQLiteParameter("@CveUsuarioModifico", user.CveUsuarioModifico));
-                bd.command.Parameters.Add(new SQLiteParameter("@checadorporvincular", user.checadorporvincular));
-                bd.command.Parameters.Add(new SQLiteParameter("@Huellaporvincular", user.Huellaporvincular));
-                bd.command.Parameters.Add(new SQLiteParameter("@estatus", user.estatus));
+                bd.command.Parameters.Add(new SQLiteParameter("@CvePersonal", personalChecador.CvePersonal));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveEmpresa", personalChecador.CveEmpresa));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveChecador", personalChecador.CveChecador));
+                bd.command.Parameters.Add(new SQLiteParameter("@id", personalChecador.id));
+                bd.command.Parameters.Add(new SQLiteParameter("@CveUsuarioModifico", personalChecador.CveUsuarioModifico));
+                bd.command.Parameters.Add(new SQLiteParameter("@checadorporvincular", personalChecador.checadorporvincular));
+                bd.command.Parameters.Add(new SQLiteParameter("@Huellaporvincular", personalChecador.Huellaporvincular));
+                bd.command.Parameters.Add(new SQLiteParameter("@estatus", personalChecador.estatus));
                 bd.ExecuteNonQuery();
                 sw = true;
             }
@@ -636,12 +636,12 @@ namespace DalleTo.Application.Conexiones.Local
         /// </summary>
         public void EstructuraBDEmpresas(Helpers.Conexiones.LocalSQLite.SqlLiteBase bd)
         {
-            bool booEnc;
+            bool sinErrores;
             // -1 means no version could be read, either because Tversion does not exist yet or
             // because it holds no row; both cases lead to creating Tversion below.
             int ver = -1;
             StringBuilder sb = new StringBuilder();
-            booEnc = true;
+            sinErrores = true;
             bd.BeginTransaction();
 
             try
@@ -675,9 +675,9 @@ namespace DalleTo.Application.Conexiones.Local
             {
                 //agregar tablas
                 sb.Clear();
-                // booEnc acts as a chain guard: after the first failing CREATE TABLE no further
+                // sinErrores acts as a chain guard: after the first failing CREATE TABLE no further
                 // statements run and the transaction is rolled back at the end.
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -687,12 +687,12 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
 
                 sb.Clear();
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -702,11 +702,11 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
                 sb.Clear();
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -716,12 +716,12 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
 
                 sb.Clear();
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -731,12 +731,12 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
 
                 sb.Clear();
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -746,11 +746,11 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
                 sb.Clear();
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -762,7 +762,7 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         Helpers.ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
 
@@ -777,7 +777,7 @@ namespace DalleTo.Application.Conexiones.Local
                 sb.Append("  [CveEmpresa] INTEGER NULL,");
                 sb.Append("  [estatus] INT DEFAULT 0)  ");
 
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -787,7 +787,7 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         Helpers.ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
                 #endregion
@@ -802,7 +802,7 @@ namespace DalleTo.Application.Conexiones.Local
                 sb.Append("  [Vinculado] INTEGER NULL,");
                 sb.Append("  [estatus] INT DEFAULT 0)  ");
 
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -812,7 +812,7 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         Helpers.ModExtensiones.GuardaLog(string.Format("{0}{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
                 #endregion
@@ -820,7 +820,7 @@ namespace DalleTo.Application.Conexiones.Local
                 sb.Clear();
                 // The version is raised to 1 only when every table was created, so a partial
                 // failure leaves Version at 0 and the build is retried on the next run.
-                if (booEnc == true)
+                if (sinErrores == true)
                 {
                     try
                     {
@@ -830,14 +830,14 @@ namespace DalleTo.Application.Conexiones.Local
                     {
                         Helpers.ModExtensiones.GuardaLog(string.Format("{0}{1}Estructura Local Version{1}{2}{1}"
                         , tituloLog, "\r\n", ex), ModVars.DalleToLog);
-                        booEnc = false;
+                        sinErrores = false;
                     }
                 }
             }
 
             // Tversion creation and its seed row are inside the same transaction, so a rollback
             // also undoes them and the next run starts again from ver = -1.
-            if (booEnc == true)
+            if (sinErrores == true)
             {
                 bd.Commit();
             }

@@ -18,8 +18,7 @@ namespace DalleTo.Application.Servicio.WCF
         public ResponseLogin Login(RequestLogin parames)
         {            
             UsuarioAPI usuarioAPI = new UsuarioAPI("");            
-            var rs= usuarioAPI.Login(parames);
-            return rs.Result;            
+            return usuarioAPI.Login(parames).Result;            
         }
 
     }

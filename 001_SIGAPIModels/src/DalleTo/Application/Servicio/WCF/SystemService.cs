@@ -26,7 +26,7 @@ namespace DalleTo.Application.Servicio.WCF
         /// <returns>Objeto del usuario con sus datos actualizados</returns>
         public UsuariosqliteModel CambiarEmpresa(int CveUsuario, int CveEmpresa, int cveSubProyecto)
         {            
-            bool hasErrorEmpresa = true;
+            bool actualizarUsuario = true;
             var Token = "-1";
             UsuariosqliteModel usuario = null;
             if (CveUsuario > 0)
@@ -44,7 +44,7 @@ namespace DalleTo.Application.Servicio.WCF
                         usuario.cveSubProyecto = (cveSubProyecto > 0) ? cveSubProyecto : usuario.cveSubProyecto;
 
                         //Logica para buscar el token en el API, si no realiza respuesta se pone error el token
-                        hasErrorEmpresa = false;//hasErrorEmpresa para esta operacion en false forzadamente
+                        actualizarUsuario = false;//no se actualiza el usuario salvo que el login en SIGAPI sea exitoso
                         UsuarioAPI ua = new UsuarioAPI("");
                         RequestLogin parames = new RequestLogin()
                         {
@@ -56,12 +56,12 @@ namespace DalleTo.Application.Servicio.WCF
                         var response = ua.Login(parames);
                         if (response != null && response.IsSuccess)
                         {
-                            hasErrorEmpresa = true;
+                            actualizarUsuario = true;
                             Token = response.Result.AccessToken;
                         }
                     }
                     //Se realiza el cambio de empresa y se extran los datos del usuario
-                    if (hasErrorEmpresa)
+                    if (actualizarUsuario)
                     {
                         usuario = conLocBD.UpdateUsuario(CveUsuario, cveSubProyecto, CveEmpresa, Token);
                     }

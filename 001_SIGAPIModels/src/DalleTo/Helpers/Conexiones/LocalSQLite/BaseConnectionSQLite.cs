@@ -137,22 +137,18 @@ namespace DalleTo.Helpers.Conexiones.LocalSQLite
         }
         public List<T> QueryToList<T>() where T : class, new()
         {
-            List<T> list = null;
             using (var dataReader = comando.ExecuteReader())
             {
-                list = CreateList<T>(dataReader);
+                return CreateList<T>(dataReader);
             }
-            return list;
         }
 
         public T QueryToObject<T>() where T : class, new()
         {
-            T objo = default(T);
             using (var dataReader = comando.ExecuteReader())
             {
-                objo = CreateObject<T>(dataReader);
+                return CreateObject<T>(dataReader);
             }
-            return objo;
         }
 
         /// <summary>
@@ -166,21 +162,20 @@ namespace DalleTo.Helpers.Conexiones.LocalSQLite
             var list = new List<T>();
 
             PropertyInfo[] props = typeof(T).GetProperties();
-            List<PropertyInfo> LprInfo = new List<PropertyInfo>();
+            List<PropertyInfo> propiedadesConColumna = new List<PropertyInfo>();
             foreach (var property in props)
             {
-                if (IsColumnExists(dataReader, property.Name)) { LprInfo.Add(property); }
+                if (IsColumnExists(dataReader, property.Name)) { propiedadesConColumna.Add(property); }
             }
             while (dataReader.Read())
             {
                 var item = new T(); // create a new item
-                foreach (var property in LprInfo)
+                foreach (var property in propiedadesConColumna)
                 {                                        
                     if (!dataReader.IsDBNull(dataReader.GetOrdinal(property.Name)))
                     {
                         Type convertTo = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-                        String _Valpropiedad=convertTo.Name;
-                        switch (_Valpropiedad)
+                        switch (convertTo.Name)
                         {
                             case "Boolean":
                                 var val = (dataReader[property.Name].ToString().ToUpper().Contiene("1", "TRUE"));

@@ -31,7 +31,7 @@ namespace DrareTor.ChecadorController
         {
             try
             {
-                RHSIG RHSIG = new RHSIG("");
+                RHSIG sigRH = new RHSIG("");
                 using (SqlLiteBase RHSqlLite = new SqlLiteBase())
                 {
                     RHRepository RHLocal = new RHRepository(RHSqlLite);
@@ -41,45 +41,45 @@ namespace DrareTor.ChecadorController
                         ApiZKTeco apicheck = new ApiZKTeco(checador.iPLocal,Mod.ToEntero(checador.puerto));
                         // Every record is read from each terminal, and filtering happens below
                         // against that terminal's own high-water date.
-                        var respgetreg = apicheck.GetChecadorRegistroEmpleado(DateTime.MinValue);
-                        if (respgetreg != null && respgetreg.IsSuccess)
+                        var respuestaRegistros = apicheck.GetChecadorRegistroEmpleado(DateTime.MinValue);
+                        if (respuestaRegistros != null && respuestaRegistros.IsSuccess)
                         {
                             List<RequestAddChecadorRegistro> registros = new List<RequestAddChecadorRegistro>();
                             //actualiza la fecha a solo tomar lo ultimo que se modifico hace como un mes atras
-                            DateTime fecha12meses = DateTime.Now.AddMonths(-1);
-                            DateTime fechalup;
-                            GlobalVars.fechaChecadorlup.TryGetValue(checador.cveChecador, out fechalup);
+                            DateTime fechaHaceUnMes = DateTime.Now.AddMonths(-1);
+                            DateTime fechaCorte;
+                            GlobalVars.fechaCorteChecador.TryGetValue(checador.cveChecador, out fechaCorte);
                             // The cutoff is never older than one month, so a restart sends at most
                             // about a month of records again.
-                            if (fecha12meses > fechalup) 
+                            if (fechaHaceUnMes > fechaCorte) 
                             {
-                                fechalup = fecha12meses;
+                                fechaCorte = fechaHaceUnMes;
                             }
-                            // fechanuva tracks the newest record seen, starting from the current
-                            // cutoff.
-                            DateTime fechanuva = fechalup;
-                            foreach (var registro in respgetreg.Result)
+                            // fechaMasReciente tracks the newest record seen, starting from the
+                            // current cutoff.
+                            DateTime fechaMasReciente = fechaCorte;
+                            foreach (var registro in respuestaRegistros.Result)
                             {
                                 RequestAddChecadorRegistro requestadd = new RequestAddChecadorRegistro();
                                 requestadd.ChecadorID = Mod.ToEntero(registro.IdPersonal);
                                 requestadd.CveChecador = checador.cveChecador;
                                 requestadd.Fecha = registro.fecha;
                                 // Only records strictly after the cutoff are queued for sending.
-                                if (registro.fecha > fechalup)
+                                if (registro.fecha > fechaCorte)
                                 {
                                     registros.Add(requestadd);
                                 }
                                 //ordena la fecha mas reciente
-                                if (registro.fecha > fechanuva)
+                                if (registro.fecha > fechaMasReciente)
                                 {
-                                    fechanuva = registro.fecha;
+                                    fechaMasReciente = registro.fecha;
                                 }
                             }
                             //coloca la fecha nueva
-                            GlobalVars.fechaChecadorlup[checador.cveChecador] = fechanuva;
+                            GlobalVars.fechaCorteChecador[checador.cveChecador] = fechaMasReciente;
                             // The mark is moved before sending, so records in a failed send are
                             // not tried again.
-                            RHSIG.AddChecadorRegistro(registros);
+                            sigRH.AddChecadorRegistro(registros);
                         }
                     }
                 }

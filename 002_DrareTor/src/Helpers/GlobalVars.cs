@@ -14,7 +14,7 @@ namespace DrareTor.Helpers
         public static string UrlApi = ConfigurationManager.AppSettings["UrlApi"].ToString();
         public static string _authorization = "";
        
-        public static Dictionary<int, DateTime> fechaChecadorlup = new Dictionary<int, DateTime>();
+        public static Dictionary<int, DateTime> fechaCorteChecador = new Dictionary<int, DateTime>();
       
         public static bool continuarService = false;
 

@@ -108,10 +108,10 @@ namespace DrareTor.Helpers
             return new string(chars);
         }
 
-        public static string Mid(string s, int a, int b)
+        public static string Mid(string texto, int inicio, int longitud)
         {
-            if (a > s.Length) { return ""; }
-            return s.Substring(a - 1, Math.Min(b, s.Length - a + 1));
+            if (inicio > texto.Length) { return ""; }
+            return texto.Substring(inicio - 1, Math.Min(longitud, texto.Length - inicio + 1));
         }
 
 
@@ -119,7 +119,7 @@ namespace DrareTor.Helpers
         public static DataTable FiltraParametros(this DataTable dt, string RowFilter, string Orderby = "", string[] DistinctColumns = null)
         {
 
-            DataTable dt2 = new DataTable();
+            DataTable resultado = new DataTable();
 
             if (dt != null)
             {
@@ -128,17 +128,17 @@ namespace DrareTor.Helpers
                     DataView dv = new DataView(dt, RowFilter, Orderby, DataViewRowState.CurrentRows);
                     if (DistinctColumns != null)
                     {
-                        dt2 = dv.ToTable(true, DistinctColumns); //we need an extra table to use the DataView.Distinct value
+                        resultado = dv.ToTable(true, DistinctColumns); //we need an extra table to use the DataView.Distinct value
                     }
                     else
                     {
                         try
                         {
-                            dt2 = dv.ToTable();
+                            resultado = dv.ToTable();
                         }
                         catch (Exception)
                         {
-                            dt2 = null;
+                            resultado = null;
                         }
                     }
                     dv.Dispose();
@@ -146,15 +146,15 @@ namespace DrareTor.Helpers
                 }
                 else
                 {
-                    dt2 = dt;
+                    resultado = dt;
                 }
 
             }
             else
             {
-                dt2 = dt;
+                resultado = dt;
             }
-            return dt2;
+            return resultado;
         }
 
 
@@ -162,7 +162,7 @@ namespace DrareTor.Helpers
         public static DataRow FiltroPrimero(this DataTable dt, string RowFilter, string Orderby = "")
         {
 
-            DataRow dt2 = null;
+            DataRow fila = null;
 
             if (dt != null)
             {
@@ -173,20 +173,20 @@ namespace DrareTor.Helpers
                         DataView dv = new DataView(dt, RowFilter, Orderby, DataViewRowState.CurrentRows);
                         if (dv.ToTable().Rows.Count > 0)
                         {
-                            dt2 = dv.ToTable().Rows[0];
+                            fila = dv.ToTable().Rows[0];
 
                         }
                         dv.Dispose();
                     }
                     else
                     {
-                        dt2 = dt.Rows[0];
+                        fila = dt.Rows[0];
                     }
 
                 }
 
             }
-            return dt2;
+            return fila;
         }
 
         public static bool HasRows(this DataTable dt)

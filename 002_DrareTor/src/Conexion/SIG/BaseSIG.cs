@@ -34,7 +34,7 @@ namespace DrareTor.Conexion.SIG
         /// <summary>
         /// Vencimiento (UTC) del token guardado; la fecha mínima si no hay token o no se puede leer.
         /// </summary>
-        private DateTime GetTokenExpirationValue
+        private DateTime VencimientoToken
         {
             get
             {
@@ -84,7 +84,7 @@ namespace DrareTor.Conexion.SIG
                 {
                     // Sign-in runs only when the expiry value is earlier than three minutes after
                     // the current UTC time.
-                    if (GetTokenExpirationValue < DateTime.UtcNow.AddMinutes(3))
+                    if (VencimientoToken < DateTime.UtcNow.AddMinutes(3))
                     {
                         try
                         {
@@ -106,13 +106,13 @@ namespace DrareTor.Conexion.SIG
                                     MissingMemberHandling = MissingMemberHandling.Ignore
                                 };
 
-                                var data = JsonConvert.DeserializeObject<ResponseModel<SIGAPI.Models.Request.ResponseLogin>>(resultd, jss);
+                                var login = JsonConvert.DeserializeObject<ResponseModel<SIGAPI.Models.Request.ResponseLogin>>(resultd, jss);
 
                                 // The shared token is replaced only when the response reports
                                 // IsSuccess. Otherwise the old token stays.
-                                if (data.IsSuccess)
+                                if (login.IsSuccess)
                                 {
-                                    GlobalVars._authorization = data.Result.AccessToken;
+                                    GlobalVars._authorization = login.Result.AccessToken;
                                 }
                             }
                         }

@@ -178,24 +178,24 @@ namespace DrareTor.Helpers.GARVOVANSqlite
         public static List<T> CreateList<T>(SQLiteDataReader dataReader) where T : class, new()
         {
             var list = new List<T>();
-            var types = typeof(T).GetProperties();
+            var propiedades = typeof(T).GetProperties();
 
-            var proper = new List<PropertyInfo>();
+            var propiedadesConColumna = new List<PropertyInfo>();
 
             // Column matching is done once per result set, not per row.
-            foreach (PropertyInfo pi in types)
+            foreach (PropertyInfo pi in propiedades)
             {
                 if (IsColumnExists(dataReader, pi.Name))
                 {
-                    proper.Add(pi);
+                    propiedadesConColumna.Add(pi);
                 }
             }
 
             while (dataReader.Read())
             {
-                var prodType = new T();
+                var item = new T();
 
-                foreach (PropertyInfo pi in proper)
+                foreach (PropertyInfo pi in propiedadesConColumna)
                 {
 
                     if (!dataReader.IsDBNull(dataReader.GetOrdinal(pi.Name)))
@@ -209,31 +209,31 @@ namespace DrareTor.Helpers.GARVOVANSqlite
                                 // Any text containing "1" or "TRUE" after upper-casing counts as
                                 // true; everything else is false.
                                 Object b = Mod.Contiene(dataReader[pi.Name].ToString().ToUpper(), "1", "TRUE");
-                                pi.SetValue(prodType, b, null);
+                                pi.SetValue(item, b, null);
                                 break;
 
                             case "DateTime":
                                 try
                                 {
-                                    pi.SetValue(prodType, Convert.ChangeType(dataReader[pi.Name], t), null);
+                                    pi.SetValue(item, Convert.ChangeType(dataReader[pi.Name], t), null);
                                 }
                                 catch (Exception)
                                 {
                                     // Values that are not date text are read as a tick count, e.g.
                                     // 630822816000000000 becomes 1 Jan 2000.
-                                    pi.SetValue(prodType, new DateTime((long)Mod.ToEntero(dataReader[pi.Name].ToString())), null);
+                                    pi.SetValue(item, new DateTime((long)Mod.ToEntero(dataReader[pi.Name].ToString())), null);
                                 }
                                 break;
 
                             default:
-                                pi.SetValue(prodType, Convert.ChangeType(dataReader[pi.Name], t), null);
+                                pi.SetValue(item, Convert.ChangeType(dataReader[pi.Name], t), null);
                                 break;
                         }
 
                     }
                 }
 
-                list.Add(prodType);
+                list.Add(item);
             }
 
             return list;
@@ -245,26 +245,26 @@ namespace DrareTor.Helpers.GARVOVANSqlite
         public static T CreateObject<T>(SQLiteDataReader dataReader) where T : class, new()
         {
 
-            var types = typeof(T).GetProperties();
+            var propiedades = typeof(T).GetProperties();
 
             while (dataReader.Read())
             {
-                var prodType = new T();
+                var item = new T();
 
 
-                foreach (PropertyInfo pi in types)
+                foreach (PropertyInfo pi in propiedades)
                 {
                     if (IsColumnExists(dataReader, pi.Name))
                     {
                         if (!dataReader.IsDBNull(dataReader.GetOrdinal(pi.Name)))
                         {
                             var t = Nullable.GetUnderlyingType(pi.PropertyType) ?? pi.PropertyType;
-                            pi.SetValue(prodType, Convert.ChangeType(dataReader[pi.Name], t), null);
+                            pi.SetValue(item, Convert.ChangeType(dataReader[pi.Name], t), null);
                         }
                     }
                 }
 
-                return prodType;
+                return item;
             }
             return null;
         }

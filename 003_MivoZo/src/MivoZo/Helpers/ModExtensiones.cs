@@ -16,8 +16,7 @@ namespace MivoZo.Helpers
     {
         public static DialogResult Alert(this string mensage, string Titulo, MessageBoxButtons botones = MessageBoxButtons.OK, MessageBoxIcon Icon = MessageBoxIcon.None)
         {
-            DialogResult result = MessageBox.Show(mensage, Titulo, botones, Icon);
-            return result;
+            return MessageBox.Show(mensage, Titulo, botones, Icon);
         }
         /// <summary>
         /// Logs the full exception text plus the extra info first, then shows only the short
@@ -34,12 +33,12 @@ namespace MivoZo.Helpers
             // Each entry starts on a new line and ends with the current time, for example "
             // 05-03-2024 14:30". The backslash keeps the colon literal whatever the culture's time
             // separator.
-            string vInfo = String.Format(String.Concat("{0}{1}{2: dd-MM-yyyy HH\\:mm}"), "\r\n", Str, DateTime.Now);
+            string vInfo = String.Format("{0}{1}{2: dd-MM-yyyy HH\\:mm}", "\r\n", Str, DateTime.Now);
             try
             {
                 // The file Log.txt sits in the application's base directory and is opened in
                 // append mode, so the log keeps growing across runs.
-                using (StreamWriter Log = new StreamWriter(String.Concat(String.Format("{0}\\Log.txt", AppDomain.CurrentDomain.BaseDirectory)), true, UTF8Encoding.UTF8))
+                using (StreamWriter Log = new StreamWriter(String.Format("{0}\\Log.txt", AppDomain.CurrentDomain.BaseDirectory), true, UTF8Encoding.UTF8))
                 {
                     Log.WriteLine(vInfo);
                     Log.Close();
@@ -55,7 +54,7 @@ namespace MivoZo.Helpers
             Int32 Entero = 0;
             // Commas are removed first, so "1,250" parses as 1250. Text that still does not parse,
             // or that overflows Int32, gives 0. A null Obj throws here.
-            Obj = Obj.ToString().Trim().Replace(",", "");
+            Obj = Obj.Trim().Replace(",", "");
             Int32.TryParse(Obj, out Entero);
 
 
@@ -112,7 +111,7 @@ namespace MivoZo.Helpers
             {
                 try
                 {
-                    Dt = Convert.ToDateTime(Str.ToString().Trim(), culture);
+                    Dt = Convert.ToDateTime(Str.Trim(), culture);
                 }
                 catch (Exception)
                 {
@@ -171,9 +170,9 @@ namespace MivoZo.Helpers
         /// Works like a VB-style Mid with a 1-based start: Mid("abcdef", 2, 3) gives "bcd". A
         /// length past the end gives the characters that remain.
         /// </summary>
-        public static string Mid(string s, int a, int b)
+        public static string Mid(string texto, int inicio, int longitud)
         {
-            return s.Substring((a - 1), Math.Min(b, s.Length - (a - 1)));
+            return texto.Substring((inicio - 1), Math.Min(longitud, texto.Length - (inicio - 1)));
         }
         /*esta fn se puede usar como extension con solo escribir dt.*/
         public static DataTable FiltraParametros(this DataTable dt, String RowFilter, String Orderby = "", string[] DistinctColumns = null)

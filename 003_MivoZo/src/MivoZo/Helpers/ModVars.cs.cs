@@ -43,31 +43,31 @@ namespace MivoZo.Helpers
         {
             get
             {
-                int i = 0;
+                int clave = 0;
                 if (TipoTerminal != null)
                 {
                     // "3_Caja" gives 3. A missing or non-numeric prefix gives 0.
-                    i = TipoTerminal.Split('_')[0].ToEntero();
+                    clave = TipoTerminal.Split('_')[0].ToEntero();
                 }
-                return i;
+                return clave;
             }
         }
         public static String txtTipoTerminal
         {
             get
             {
-                string i = "";
+                string texto = "";
                 if (TipoTerminal != null)
                 {
                     string[] Datos = TipoTerminal.Split('_');
                     if (Datos.Length > 1)
                     {
                         // "3_Caja" gives "Caja". When there is no underscore the result is empty.
-                        i = Datos[1];
+                        texto = Datos[1];
                     }
 
                 }
-                return i;
+                return texto;
             }
         }
     }

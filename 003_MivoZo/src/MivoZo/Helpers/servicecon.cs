@@ -14,8 +14,8 @@ namespace MivoZo.Helpers
             try
             {
                 // A new client is created on every call and is never closed here.
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
                 RequestLogin peticion = new RequestLogin();
 
                 peticion.UserName = usuario;
@@ -23,7 +23,7 @@ namespace MivoZo.Helpers
                 // A fixed platform key is sent with every login request.
                 peticion.CvePlataforma = 8;
                 peticion.CveEmpresa = CveEmpresa;
-                return u.Login(peticion);
+                return cliente.Login(peticion);
             }
             catch (Exception)
             {
@@ -35,9 +35,9 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.CambiarEmpresa(CveUsuario, CveEmpresa, cveSubProyecto);
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.CambiarEmpresa(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
             catch (Exception)
@@ -50,9 +50,9 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.GetChecadores(CveUsuario, cveSubProyecto, CveEmpresa);
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.GetChecadores(CveUsuario, cveSubProyecto, CveEmpresa);
             }
 
             catch (Exception)
@@ -64,9 +64,9 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.GETPersonal(CveUsuario, CveEmpresa, cveSubProyecto);
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.GETPersonal(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
             catch (Exception)
@@ -78,9 +78,9 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
             }
 
             catch (Exception)
@@ -92,9 +92,9 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
             }
 
             catch (Exception)
@@ -106,17 +106,17 @@ namespace MivoZo.Helpers
         {
             try
             {
-                RequestSubProyectoUsuario user = new RequestSubProyectoUsuario();
-                user.CveUsuario = CveUsuario;
+                RequestSubProyectoUsuario peticion = new RequestSubProyectoUsuario();
+                peticion.CveUsuario = CveUsuario;
                 // A value of -1 in these fields appears to mean "no filter" to the service. The
                 // user key and company are also passed separately as arguments.
-                user.CveProyecto = -1;
-                user.CveSubProyecto = -1;
-                user.CveEmpresa = CveEmpresa;
-                user.CveEstatus = -1;
-                SystemServiceClient u = new SystemServiceClient();
-                u.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
-                return u.GetSubProyectos(CveUsuario, CveEmpresa, user);
+                peticion.CveProyecto = -1;
+                peticion.CveSubProyecto = -1;
+                peticion.CveEmpresa = CveEmpresa;
+                peticion.CveEstatus = -1;
+                SystemServiceClient cliente = new SystemServiceClient();
+                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                return cliente.GetSubProyectos(CveUsuario, CveEmpresa, peticion);
             }
 
             catch (Exception)

@@ -66,7 +66,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             }
             catch (Exception ex) 
             {
-                ModExtensiones.Alert("Error al guardar el checador: " + ex.Message.ToString(), "Información", MessageBoxButtons.OK, MessageBoxIcon.None);
+                ModExtensiones.Alert("Error al guardar el checador: " + ex.Message, "Información", MessageBoxButtons.OK, MessageBoxIcon.None);
             }
             
         }
@@ -84,9 +84,9 @@ namespace MivoZo.Views.RelojChecador.Belmetro
         {
             // The database file is resolved from the process's current directory, so it must sit
             // in a BD subfolder of wherever the program was started.
-            string stringFileDB = "Data Source=" + Directory.GetCurrentDirectory() + "\\BD\\bdChekadores.db;" +
-                                  ";Version=3;";
-            sqlconn.ConnectionString = stringFileDB;
+            string cadenaConexion = "Data Source=" + Directory.GetCurrentDirectory() + "\\BD\\bdChekadores.db;" +
+                                    ";Version=3;";
+            sqlconn.ConnectionString = cadenaConexion;
             Directory.CreateDirectory(Directory.GetCurrentDirectory() + "\\BD");
             // Each instance opens its connection here, so it is ready to use as soon as it is
             // constructed.

@@ -26,7 +26,6 @@ namespace MivoZo.Views.RelojChecador.Belmetro
 
         public void loadchecadores()
         {
-            DataTable dtmgarep = new();
             ClsBD db = new();
 
             string SqlSentence = "SELECT * FROM CHECADORES;";
@@ -34,7 +33,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             _ = db.EjecutaSqlDT(SqlSentence);
 
 
-            DataTable dtempresa = new();
+            DataTable dtChecadores = new();
 
             // The UNION adds a placeholder row with IDCHECADOR 0 that sorts first, so the list
             // opens on the prompt instead of a real clock.
@@ -42,9 +41,9 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                             "SELECT 0 AS IDCHECADOR, 'Seleccione checador...' AS NOMBRE " +
                             "ORDER BY IDCHECADOR,NOMBRE;";
 
-            dtempresa = db.EjecutaSqlDT(SqlSentence);
+            dtChecadores = db.EjecutaSqlDT(SqlSentence);
 
-            DdlChecadores.DataSource = dtempresa;
+            DdlChecadores.DataSource = dtChecadores;
             DdlChecadores.DisplayMember = "nombre";
             DdlChecadores.ValueMember = "IDCHECADOR";
             DdlChecadores.Refresh();
@@ -126,8 +125,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                 var idwMinute = 0;
                 var idwSecond = 0;
                 var anInOutMode = 0;
-                var iGLCount = 0;
-                var iIndex = 0;
+                var idwWorkCode = 0;
                 var axCZKEM1 = new zkemkeeper.CZKEM();
                 var bIsConnected = false;
 
@@ -146,7 +144,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                     // The device is asked for this time window, yet each record is still checked
                     // against fechaInicio and fechaFin below before it is kept.
                     axCZKEM1.ReadTimeGLogData(iMachineNumber, xFechaInicio, xFechaFin);
-                    while (axCZKEM1.SSR_GetGeneralLogData(iMachineNumber, out sdwEnrollNumber, out int nTMachineNumber, out int idwEM, out idwYear, out idwMonth, out idwDay, out idwHour, out idwMinute, out idwSecond, ref iGLCount))
+                    while (axCZKEM1.SSR_GetGeneralLogData(iMachineNumber, out sdwEnrollNumber, out int idwVerifyMode, out anInOutMode, out idwYear, out idwMonth, out idwDay, out idwHour, out idwMinute, out idwSecond, ref idwWorkCode))
                     {
                         var NRowEmpLog = dataReport.NewRow();
                         NRowEmpLog["NOEMPLEADO"] = sdwEnrollNumber;
@@ -216,7 +214,7 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                 {
                     // A connection or read error leaves DtAsistencia with whatever columns and
                     // rows were built before the failure, and that table is still bound below.
-                    MessageBox.Show("Error al conectarse al checador " + ex.Message.ToString());
+                    MessageBox.Show("Error al conectarse al checador " + ex.Message);
                 }
                 finally
                 {
@@ -238,10 +236,10 @@ namespace MivoZo.Views.RelojChecador.Belmetro
             DTGVReporte.DataSource = DtAsistencia;
             DTGVReporte.Refresh();
         }
-        private DataTable GetEmpleados(zkemkeeper.CZKEM conectarse, int iMachineNumber = 1)
+        private DataTable GetEmpleados(zkemkeeper.CZKEM checador, int iMachineNumber = 1)
         {
             DataTable dataUser = new DataTable();
-            int nConnect = 0;
+            int codigoError = 0;
 
             // Agregar columnas al DataTable:
             try
@@ -261,9 +259,9 @@ namespace MivoZo.Views.RelojChecador.Belmetro
 
                 // When the user list cannot be read, the table is returned with no rows and every
                 // punch gets an empty name.
-                if (conectarse.ReadAllUserID(iMachineNumber))
+                if (checador.ReadAllUserID(iMachineNumber))
                 {
-                    while (conectarse.SSR_GetAllUserInfo(iMachineNumber, out sdwEnrollNumber, out sName, out sPassword, out iPrivilege, out bEnabled))
+                    while (checador.SSR_GetAllUserInfo(iMachineNumber, out sdwEnrollNumber, out sName, out sPassword, out iPrivilege, out bEnabled))
                     {
                         DataRow dr = dataUser.NewRow();
                         dr["NOEMPLEADO"] = sdwEnrollNumber;
@@ -277,13 +275,13 @@ namespace MivoZo.Views.RelojChecador.Belmetro
                 }
                 else
                 {
-                    conectarse.GetLastError(ref nConnect);
+                    checador.GetLastError(ref codigoError);
                 }
 
             }
             catch (Exception ex)
             {
-                MessageBox.Show("Error al conectarse al checador " + ex.Message.ToString());
+                MessageBox.Show("Error al conectarse al checador " + ex.Message);
                 return dataUser;
             }
             return dataUser;

@@ -45,14 +45,14 @@ namespace MivoZo.Views.RelojChecador.Views
         {
           // ValueMember is CveSubProyecto, so this is the chosen item's key. It throws when
           // nothing is selected, as with an empty list.
-          var val=  DdlSubProyecto.SelectedValue.ToString().ToEntero();
-          var text=  DdlSubProyecto.GetItemText(DdlSubProyecto.SelectedItem);
+          var cveSubProyecto=  DdlSubProyecto.SelectedValue.ToString().ToEntero();
+          var nombreSubProyecto=  DdlSubProyecto.GetItemText(DdlSubProyecto.SelectedItem);
           // The service call runs before the session and label are updated, so if it throws, both
           // keep the old cost centre.
-          Servicecon.CambiarEmpresa(ModVarsPV.UserV2.CveUsuario.ToString().ToEntero(), ModVarsPV.UserV2.CveEmpresa.ToString().ToEntero(), val);
-            ModVarsPV.UserV2.cveSubProyecto = val;
+          Servicecon.CambiarEmpresa(ModVarsPV.UserV2.CveUsuario.ToString().ToEntero(), ModVarsPV.UserV2.CveEmpresa.ToString().ToEntero(), cveSubProyecto);
+            ModVarsPV.UserV2.cveSubProyecto = cveSubProyecto;
            
-            frminicio.LblSubProyecto.Text = text;
+            frminicio.LblSubProyecto.Text = nombreSubProyecto;
             MessageBox.Show("Se ha actualizado el centro de costos.");
 
         }

@@ -475,11 +475,11 @@ namespace MivoZo.Views.RelojChecador.Views
 
                 foreach (DataGridViewRow row in DGVChecadores.Rows)
                 {
-                    var valor = row.Cells[0] as DataGridViewCheckBoxCell;
+                    var celda = row.Cells[0] as DataGridViewCheckBoxCell;
 
                     // A checkbox cell holds null until it is first toggled, so both null and the
                     // false value count as unselected.
-                    if (valor.Value is true)
+                    if (celda.Value is true)
                     {
                         checadores.Add(new PersonalChecadorUPsqliteModel() { CveChecador = row.Cells[cveChecador.Index].Value.ToString().ToEntero() });
 

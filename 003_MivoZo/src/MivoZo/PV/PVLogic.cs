@@ -1,6 +1,4 @@
 using MivoZo.Data.Externa.PV;
-using m = MivoZo.Helpers;
-using Modm = MivoZo.Helpers;
 using MivoZo.Helpers;
 using MivoZo.PV.Views;
 using System;
@@ -27,7 +25,7 @@ namespace MivoZo.PV
             CargaClientePublicoGeneral();
             // Terminal types above 1 take the first company and branch rows instead of a login,
             // and skip the shift check.
-            if (m.ModVarsPV.CveTipoTerminal > 1)
+            if (ModVarsPV.CveTipoTerminal > 1)
             {
                 using (var Empresa = new ClsEmpresas())
                 {
@@ -37,17 +35,17 @@ namespace MivoZo.PV
                         {
                             // A fresh user is built here, replacing any previous UsuarioActual, so
                             // nothing from an earlier login carries over.
-                            m.ModVarsPV.UsuarioActual = new Usuario();
-                            m.ModVarsPV.UsuarioActual.Empresa = new WCF_PV.Empresa();
+                            ModVarsPV.UsuarioActual = new Usuario();
+                            ModVarsPV.UsuarioActual.Empresa = new WCF_PV.Empresa();
 
                             // Only the first row is used when several companies come back.
-                            m.ModVarsPV.UsuarioActual.CveEmpresa = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
-                            m.ModVarsPV.UsuarioActual.Empresa.cveEmpresaField = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
-                            m.ModVarsPV.UsuarioActual.Empresa.empresa1Field = Empresa.DtResultados.Tabla.Rows[0]["Empresa"].ToString();
+                            ModVarsPV.UsuarioActual.CveEmpresa = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
+                            ModVarsPV.UsuarioActual.Empresa.cveEmpresaField = Empresa.DtResultados.Tabla.Rows[0]["CveEmpresa"].ToString().ToEntero();
+                            ModVarsPV.UsuarioActual.Empresa.empresa1Field = Empresa.DtResultados.Tabla.Rows[0]["Empresa"].ToString();
                             if (sucursal.GetSucursales() && sucursal.DtResultados.Tabla.Rows.Count > 0)
                             {
-                                m.ModVarsPV.UsuarioActual.CveSucursal = sucursal.DtResultados.Tabla.Rows[0]["CveSucursal"].ToString().ToEntero();
-                                m.ModVarsPV.UsuarioActual.Sucursal = sucursal.DtResultados.Tabla.Rows[0]["Sucursal"].ToString();
+                                ModVarsPV.UsuarioActual.CveSucursal = sucursal.DtResultados.Tabla.Rows[0]["CveSucursal"].ToString().ToEntero();
+                                ModVarsPV.UsuarioActual.Sucursal = sucursal.DtResultados.Tabla.Rows[0]["Sucursal"].ToString();
 
                             }
                         }
@@ -67,7 +65,7 @@ namespace MivoZo.PV
             }
             // The shift check reads UsuarioActual.CveUsuario, so it relies on the login above
             // having set the current user.
-            if (m.ModVarsPV.CveTipoTerminal <= 1)
+            if (ModVarsPV.CveTipoTerminal <= 1)
             {
                 if (iniciarApp) {
                     if (!cargaTurno())
@@ -108,13 +106,13 @@ namespace MivoZo.PV
             using (ClsVta_Cortes Cortes = new ClsVta_Cortes())
             {
                 // A failed query returns false without offering to open a shift.
-                if (Cortes.GetVta_Cortes(-1, "-1", "-1", Modm.ModVarsPV.UsuarioActual.CveUsuario, 0, -1, -1))
+                if (Cortes.GetVta_Cortes(-1, "-1", "-1", ModVarsPV.UsuarioActual.CveUsuario, 0, -1, -1))
                 {
                     // An existing row becomes the current shift; with no rows, the user must open
                     // one, and cancelling returns false.
                     if (Cortes.DtResultados.Tabla.Rows.Count > 0)
                     {
-                        Modm.ModVarsPV.CorteActual = new ClsVta_Cortes.ClsVta_CortesModel(Cortes.DtResultados.Tabla.Rows[0]);
+                        ModVarsPV.CorteActual = new ClsVta_Cortes.ClsVta_CortesModel(Cortes.DtResultados.Tabla.Rows[0]);
                         valida = true;
                     } else
                     {

@@ -39,7 +39,7 @@ namespace MivoZo.Views.PV.ControlUser
                 if (ventas.GetVentasDetalle(CveVentaTerminal, ClsVentasEstatusEntrega.Todas))
                 {
                     // Pendientes: las solicitadas y las que ya se preparan.
-                    foreach (DataRow fila in ventas.DtResultados.Tabla.Select(string.Format("EstatusEntrega in (2, 3) and EsPromocion = 0 and CveCategoria = {0}", CveCategoria)))
+                    foreach (DataRow fila in ventas.DtResultados.Tabla.Select(string.Format("EstatusEntrega in ({0}, {1}) and EsPromocion = 0 and CveCategoria = {2}", (int)ClsVentasEstatusEntrega.Solicitado, (int)ClsVentasEstatusEntrega.EnProceso, CveCategoria)))
                     {
                         string preparando = fila["EstatusEntrega"].ToString().ToEntero() == (int)ClsVentasEstatusEntrega.EnProceso ? "PREPARANDO - " : "";
                         LstDetalle.Items.Add(string.Format("{0}{1} {2}", preparando, fila["Cantidad"], fila["PSConCaracteristicas"]));

@@ -112,32 +112,32 @@ namespace MivoZo.PV.Views
                 procesoComandas.ReportProgress(-20);
             }
             //Obtiene registros de venta activas pendiente de entregar y los carga a los controles comanda de forma secuencial pasando los registros por el pipe de reporte de avance
-            var oData = new ClsVentas();
-            if (oData.GetVentasDetalle(-1, ClsVentasEstatusEntrega.Todas))
+            var ventas = new ClsVentas();
+            if (ventas.GetVentasDetalle(-1, ClsVentasEstatusEntrega.Todas))
             {
                 //Unicamente los productos no entregados (tambien los que se preparan, para despacharlos) y no sean promocion
-                DataTable dt_Terminales = oData.DtResultados.Tabla.FiltraParametros($@"EstatusEntrega in (1, 2, 3) and EsPromocion = 0 and CveEstatusFactura = 6 and CveCategoria = {CveCategoria.ToString()}", "", null);
-                if (dt_Terminales.Rows.Count > 0)
+                DataTable dtPendientes = ventas.DtResultados.Tabla.FiltraParametros($@"EstatusEntrega in ({(int)ClsVentasEstatusEntrega.Solicitando}, {(int)ClsVentasEstatusEntrega.Solicitado}, {(int)ClsVentasEstatusEntrega.EnProceso}) and EsPromocion = 0 and CveEstatusFactura = 6 and CveCategoria = {CveCategoria}", "", null);
+                if (dtPendientes.Rows.Count > 0)
                 {
-                    var terminal = 0;
-                    foreach(DataRow dr in dt_Terminales.FiltraParametros("", "", new[] { "CveVentaTerminal" }).Rows)
+                    var cveVentaTerminal = 0;
+                    foreach(DataRow dr in dtPendientes.FiltraParametros("", "", new[] { "CveVentaTerminal" }).Rows)
                     {
                         // A record is skipped only when its terminal key equals the one loaded
                         // just before it. The counter starts at 0, so a terminal with key 0 would
                         // also be skipped.
-                        if (terminal == dr["CveVentaTerminal"].ToString().ToEntero())
+                        if (cveVentaTerminal == dr["CveVentaTerminal"].ToString().ToEntero())
                         {
                             //omitira el registro por ser una terminal que ya se cargo
                             continue;
                         }
-                        terminal = dr["CveVentaTerminal"].ToString().ToEntero();
+                        cveVentaTerminal = dr["CveVentaTerminal"].ToString().ToEntero();
                         // Only records whose position falls in 1..6 get a tile. Records from
                         // earlier or later pages just advance the counter.
                         if (Indice > 0 & Indice <= 6)
                         {
                             if (Controls.Find($@"ControlComanda{Indice}", true).Length != 0) //comanda existe?
                             {
-                                ((UscComanda) Controls.Find($@"ControlComanda{Indice}", true)[0]).Tag = terminal; //guarda cve venta detalle terminal
+                                Controls.Find($@"ControlComanda{Indice}", true)[0].Tag = cveVentaTerminal; //guarda cve venta detalle terminal
                                 // Tiles are filled on the UI thread through ProgressChanged,
                                 // because the worker thread must not touch the controls directly.
                                 procesoComandas.ReportProgress(Indice); //imprime control comanda
@@ -161,7 +161,7 @@ namespace MivoZo.PV.Views
                 procesoComandas.ReportProgress(-Indice);
                 Indice++;
             }
-            oData.Dispose();
+            ventas.Dispose();
         }
         private void procesoComandas_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {

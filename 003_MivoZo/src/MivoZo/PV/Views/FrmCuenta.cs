@@ -468,23 +468,23 @@ namespace MivoZo.PV.Views
                 // When no discount is set yet, the dialog opens at 10 percent. Otherwise it opens
                 // at the current percentage.
                 FrmDescuentoPorPorcentaje descuento = new FrmDescuentoPorPorcentaje(tDescuentoPorPorcentaje == 0 ? 10 : tDescuentoPorPorcentaje);
-                endDescuento(descuento);
+                AplicaDescuento(descuento);
                 return;
             }
             MessageBox.Show("Denegado");
         }
 
-        private void endDescuento(FrmDescuentoPorPorcentaje cw)
+        private void AplicaDescuento(FrmDescuentoPorPorcentaje dialogo)
         {
-            if (cw.ShowDialog() == DialogResult.OK)
+            if (dialogo.ShowDialog() == DialogResult.OK)
             {
                 // The field is updated even if saving fails. The label and totals change only on
                 // success, with an asterisk while the percentage is nonzero.
-                tDescuentoPorPorcentaje = cw.PorcentajeDescuento;
+                tDescuentoPorPorcentaje = dialogo.PorcentajeDescuento;
                 ClsVentas ventas = new ClsVentas();
-                if (ventas.UpdateDescuentoPorcentaje(cw.PorcentajeDescuento, tCveVentaTerminal, true))
+                if (ventas.UpdateDescuentoPorcentaje(dialogo.PorcentajeDescuento, tCveVentaTerminal, true))
                 {
-                    if (cw.PorcentajeDescuento == 0)
+                    if (dialogo.PorcentajeDescuento == 0)
                     {
                         LblCuentaDescuento.Text = "Descuento";
                     }

@@ -50,16 +50,16 @@ namespace MivoZo.PV.Views
 
         private void CargaDetalle()
         {
-            ClsVentas ClsVentas = new ClsVentas();
-            if (ClsVentas.GetVentasDetalle(tCveVentaTerminal, WCF_PV.ClsVentasEstatusEntrega.Todas))
+            ClsVentas Ventas = new ClsVentas();
+            if (Ventas.GetVentasDetalle(tCveVentaTerminal, WCF_PV.ClsVentasEstatusEntrega.Todas))
             {
                 // Keeps only top-level, non-promotional detail lines. Child lines and promotions
                 // are not offered for splitting.
-                DtInicial = ClsVentas.DtResultados.Tabla.FiltraParametros("CveVentaDetalleTerminalPadre IS NULL AND EsPromocion = 0");
+                DtInicial = Ventas.DtResultados.Tabla.FiltraParametros("CveVentaDetalleTerminalPadre IS NULL AND EsPromocion = 0");
                 DGVDividir.AutoGenerateColumns = false;
                 DGVDividir.DataSource = DtInicial;
             }
-            ClsVentas.Dispose();
+            Ventas.Dispose();
         }
 
         private void BtnDividir1_Click(object sender, EventArgs e)
@@ -190,23 +190,23 @@ namespace MivoZo.PV.Views
         {
             string Cuenta;
             bool error = false;
-            ClsVentas ClsVenta = new ClsVentas();
-            if (ClsVenta.GetVentas(tCveVentaTerminal, -1, -1, "-1", -1, UsuarioActual.CveUsuario, UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1))
+            ClsVentas Ventas = new ClsVentas();
+            if (Ventas.GetVentas(tCveVentaTerminal, -1, -1, "-1", -1, UsuarioActual.CveUsuario, UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1))
             {
                 // Sub-account names are derived from this value, e.g. Cuenta "M7" gives "M7-1",
                 // "M7-2" and "M7-3".
-                Cuenta = ClsVenta.Cuenta;
+                Cuenta = Ventas.Cuenta;
 
-                int iVentaAuxiliar;
+                int CveVentaTerminalCopia;
                 // A copy of the sale is created only for a list that has rows, so an empty list
                 // produces no sub-account.
                 if (DGVDividir1.Rows.Count > 0)
                 {
-                    iVentaAuxiliar = ClsVenta.AddVentaCopia(tCveVentaTerminal, $"{Cuenta}-1", UsuarioActual.CveUsuario);
+                    CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, $"{Cuenta}-1", UsuarioActual.CveUsuario);
                     // A negative id means the copy was not created. Because error is never reset,
                     // this list and every later list skip DivideVenta, although later copies are
                     // still requested.
-                    if (iVentaAuxiliar < 0)
+                    if (CveVentaTerminalCopia < 0)
                         error = true;
 
                     if (!error)
@@ -216,16 +216,16 @@ namespace MivoZo.PV.Views
                             // Reads the hidden key column that BtnDividir1_Click filled from the
                             // source row's CveVentaDetalleTerminal. DivideVenta moves that detail
                             // line to the new copy.
-                            ClsVenta.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal1"].Value.ToString().ToEntero(),
-                                iVentaAuxiliar);
+                            Ventas.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal1"].Value.ToString().ToEntero(),
+                                CveVentaTerminalCopia);
                         }
                     }
                 }
 
                 if (DGVDividir2.Rows.Count > 0)
                 {
-                    iVentaAuxiliar = ClsVenta.AddVentaCopia(tCveVentaTerminal, Cuenta + "-2", UsuarioActual.CveUsuario);
-                    if (iVentaAuxiliar < 0)
+                    CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, Cuenta + "-2", UsuarioActual.CveUsuario);
+                    if (CveVentaTerminalCopia < 0)
                         error = true;
 
                     if (!error)
@@ -234,16 +234,16 @@ namespace MivoZo.PV.Views
                         {
                             // The same transfer as for list 1, reading list 2's own hidden key
                             // column.
-                            ClsVenta.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal2"].Value.ToString().ToEntero(),
-                                iVentaAuxiliar);
+                            Ventas.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal2"].Value.ToString().ToEntero(),
+                                CveVentaTerminalCopia);
                         }
                     }
                 }
 
                 if (DGVDividir3.Rows.Count > 0)
                 {
-                    iVentaAuxiliar = ClsVenta.AddVentaCopia(tCveVentaTerminal, Cuenta + "-3", UsuarioActual.CveUsuario);
-                    if (iVentaAuxiliar < 0)
+                    CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, Cuenta + "-3", UsuarioActual.CveUsuario);
+                    if (CveVentaTerminalCopia < 0)
                         error = true;
 
                     if (!error)
@@ -252,15 +252,15 @@ namespace MivoZo.PV.Views
                         {
                             // The same transfer as for list 1, reading list 3's own hidden key
                             // column.
-                            ClsVenta.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal3"].Value.ToString().ToEntero(),
-                                iVentaAuxiliar);
+                            Ventas.DivideVenta(ElemVentaDetalle.Cells["ColCveVentaDetalleTerminal3"].Value.ToString().ToEntero(),
+                                CveVentaTerminalCopia);
                         }
                     }
                 }
                 DGVDividir.AutoGenerateColumns = false;
                 DGVDividir.DataSource = DtInicial;
             }
-            ClsVenta.Dispose();
+            Ventas.Dispose();
 
             if (error == true)
             {
@@ -273,7 +273,7 @@ namespace MivoZo.PV.Views
                 DialogResult = DialogResult.OK;
                 Close();
             }
-            ClsVenta.Dispose();
+            Ventas.Dispose();
         }
     }
 }

@@ -54,10 +54,10 @@ namespace MivoZo.PV.Views
             ClsVta_Vendedores Vendedor = new ClsVta_Vendedores();
             if (Vendedor.GetVta_Vendedores())
             {
-                DataRow dr__1 = Vendedor.DtResultados.Tabla.NewRow();
-                dr__1["CveVendedor"] = -1;
-                dr__1["Vendedor"] = "TODOS";
-                Vendedor.DtResultados.Tabla.Rows.InsertAt(dr__1, 0);
+                DataRow filaTodos = Vendedor.DtResultados.Tabla.NewRow();
+                filaTodos["CveVendedor"] = -1;
+                filaTodos["Vendedor"] = "TODOS";
+                Vendedor.DtResultados.Tabla.Rows.InsertAt(filaTodos, 0);
                 CmbFiltraMesero.DisplayMember = "Vendedor";
                 CmbFiltraMesero.ValueMember = "CveVendedor";
                 CmbFiltraMesero.DataSource = Vendedor.DtResultados.Tabla.DefaultView;
@@ -70,10 +70,10 @@ namespace MivoZo.PV.Views
             ClsVta_Mesas mesas = new ClsVta_Mesas();
             if (mesas.GetVta_Mesas())
             {
-                DataRow dr__1 = mesas.DtResultados.Tabla.NewRow();
-                dr__1["CveMesa"] = -1;
-                dr__1["Mesa"] = "TODOS";
-                mesas.DtResultados.Tabla.Rows.InsertAt(dr__1, 0);
+                DataRow filaTodos = mesas.DtResultados.Tabla.NewRow();
+                filaTodos["CveMesa"] = -1;
+                filaTodos["Mesa"] = "TODOS";
+                mesas.DtResultados.Tabla.Rows.InsertAt(filaTodos, 0);
                 CmbFiltraMesa.DisplayMember = "Mesa";
                 CmbFiltraMesa.ValueMember = "CveMesa";
                 CmbFiltraMesa.DataSource = mesas.DtResultados.Tabla.DefaultView;
@@ -85,18 +85,18 @@ namespace MivoZo.PV.Views
         {
             DGVSeparar.AutoGenerateColumns = false;
 
-            int FiltraTipoServicio = 6;
+            int FiltraCveEstatusFactura = 6;
             int FiltraCveVendedor = CmbFiltraMesero.SelectedValue == null ? -1 : CmbFiltraMesero.SelectedValue.ToString().ToEntero();
             int FiltraCveMesa = CmbFiltraMesa.SelectedValue == null ? -1 : CmbFiltraMesa.SelectedValue.ToString().ToEntero();
 
             ClsVentas Ventas = new ClsVentas();
-            if (Ventas.GetVentas(-1, FiltraTipoServicio, FiltraCveVendedor, "-1", ModVarsPV.CorteActual.CveCorteTerminal,
+            if (Ventas.GetVentas(-1, FiltraCveEstatusFactura, FiltraCveVendedor, "-1", ModVarsPV.CorteActual.CveCorteTerminal,
                 UsuarioActual.CveUsuario, UsuarioActual.CveEmpresa, EstatusVentaTerminal.Todas, -1))
             {
                 string CvesVentasTerminalSinEspacios = "";
                 foreach (string CveVentaTerminal in CveVentasTerminal)
                 {
-                    CvesVentasTerminalSinEspacios += string.IsNullOrEmpty(CvesVentasTerminalSinEspacios) ? CveVentaTerminal.ToString() : string.Format(",{0}", CveVentaTerminal);
+                    CvesVentasTerminalSinEspacios += string.IsNullOrEmpty(CvesVentasTerminalSinEspacios) ? CveVentaTerminal : string.Format(",{0}", CveVentaTerminal);
                 }
             
                 DtInicial = FiltraCveMesa > 0 ? Ventas.DtResultados.Tabla.FiltraParametros("CveMesa = " + FiltraCveMesa.ToString()) : Ventas.DtResultados.Tabla;

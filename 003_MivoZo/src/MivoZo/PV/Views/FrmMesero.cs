@@ -75,7 +75,7 @@ namespace MivoZo.PV.Views
                         {
                             if (Controls.Find($"BtnCat{tCont}", true).Length > 0)
                             {
-                                var Ctrl = (Control)(Button)Controls.Find($"BtnCat{tCont}", true)[0];
+                                var Ctrl = Controls.Find($"BtnCat{tCont}", true)[0];
                                 Ctrl.Text = Fila["Categoria"].ToString();
                                 Ctrl.Visible = true;
                                 Ctrl.Tag = Fila["CveCategoria"];
@@ -88,7 +88,7 @@ namespace MivoZo.PV.Views
                     {
                         if (Controls.Find($"BtnCat{tCont}", true).Length > 0)
                         {
-                            var Ctrl = (Control)(Button)Controls.Find($"BtnCat{tCont}", true)[0];
+                            var Ctrl = Controls.Find($"BtnCat{tCont}", true)[0];
                             Ctrl.Visible = false;
                             Ctrl.Tag = "";
                             tCont++;
@@ -141,7 +141,7 @@ namespace MivoZo.PV.Views
                 {
                     if (Controls.Find($"BtnClasif{Ciclo}", true).Length > 0)
                     {
-                        var Ctrl = (Control)(Button)Controls.Find($"BtnClasif{Ciclo}", true)[0];
+                        var Ctrl = Controls.Find($"BtnClasif{Ciclo}", true)[0];
                         Ctrl.BackColor = ModVarsPV.ColorBTNs;
                         Ctrl.Text = Fila["Clasificacion"].ToString().ToUpper();
                         Ctrl.Visible = true;
@@ -163,7 +163,7 @@ namespace MivoZo.PV.Views
             {
                 if (Controls.Find($"BtnClasif{Ciclo}", true).Length > 0)
                 {
-                    var Ctrl = (Control)(Button)Controls.Find($"BtnClasif{Ciclo}", true)[0];
+                    var Ctrl = Controls.Find($"BtnClasif{Ciclo}", true)[0];
                     Ctrl.Visible = false;
                     Ctrl.Tag = "";
                     Ciclo++;
@@ -295,7 +295,7 @@ namespace MivoZo.PV.Views
                 {
                     if (Controls.Find($"Btn{Ciclo}", true).Length > 0)
                     {
-                        var Ctrl = (Control)(Button)Controls.Find($"Btn{Ciclo}", true)[0];
+                        var Ctrl = Controls.Find($"Btn{Ciclo}", true)[0];
                         Ctrl.BackColor = ModVarsPV.ColorBTNs;
                         Ctrl.Text = Fila["PS"].ToString().ToUpper();
                         Ctrl.Visible = true;
@@ -314,7 +314,7 @@ namespace MivoZo.PV.Views
             {
                 if (Controls.Find($"Btn{Ciclo}", true).Length > 0)
                 {
-                    var Ctrl = (Control)(Button)Controls.Find($"Btn{Ciclo}", true)[0];
+                    var Ctrl = Controls.Find($"Btn{Ciclo}", true)[0];
                     Ctrl.Visible = false;
                     Ctrl.Tag = "";
                     Ciclo++;
@@ -364,7 +364,7 @@ namespace MivoZo.PV.Views
                 {
                     if (Controls.Find($"btnCaracteristicas{Ciclo}", true).Length > 0)
                     {
-                        var Ctrl = (Control)(Button)Controls.Find($"btnCaracteristicas{Ciclo}", true)[0];
+                        var Ctrl = Controls.Find($"btnCaracteristicas{Ciclo}", true)[0];
                         Ctrl.BackColor = ModVarsPV.ColorBTNs;
                         Ctrl.Text = Fila["Opcion"].ToString();
 
@@ -384,7 +384,7 @@ namespace MivoZo.PV.Views
             {
                 if (Controls.Find($"btnCaracteristicas{Ciclo}", true).Length > 0)
                 {
-                    var Ctrl = (Control)(Button)Controls.Find($"btnCaracteristicas{Ciclo}", true)[0];
+                    var Ctrl = Controls.Find($"btnCaracteristicas{Ciclo}", true)[0];
                     Ctrl.Visible = false;
                     Ctrl.Tag = "";
                     Ciclo++;
@@ -441,7 +441,7 @@ namespace MivoZo.PV.Views
                             var Vta = new MivoZo.Data.Externa.PV.ClsVentas();
                             if (Vta.AddVentaDetalle(tCveVentaTerminal, Fila["CvePS"].ToString().ToEntero(), 1, Fila["CveUnidadMedida"].ToString().ToEntero(), 0d, 0d, 0d, "", 0d, 0, ComandaOrden, 0d, true, tCveVentaDetalleTerminal))
                             {
-                                var Ctrl = (Control)(Button)Controls.Find($"btnPaquete{Ciclo}", true)[0];
+                                var Ctrl = Controls.Find($"btnPaquete{Ciclo}", true)[0];
                                 Ctrl.BackColor = ModVarsPV.ColorBTNs;
                                 Ctrl.Text = Fila["PS"].ToString().ToUpper();
 
@@ -467,7 +467,7 @@ namespace MivoZo.PV.Views
             {
                 if (Controls.Find($"btnPaquete{Ciclo}", true).Length > 0)
                 {
-                    var Ctrl = (Control)(Button)Controls.Find($"btnPaquete{Ciclo}", true)[0];
+                    var Ctrl = Controls.Find($"btnPaquete{Ciclo}", true)[0];
                     Ctrl.Visible = false;
                     Ctrl.Tag = "";
                     Ciclo++;
@@ -570,26 +570,26 @@ namespace MivoZo.PV.Views
             // classifications, products and options from the previous category from staying
             // visible.
             IniciarBtnsClasificPSyCaracteristicas();
-            var tx = (Button)sender;
+            var boton = (Button)sender;
             if ((BtnCategoSeleccionado != null))
             {
                 BtnCategoSeleccionado.BackColor = ModVarsPV.ColorBTNs;
             }
-            tx.BackColor = System.Drawing.Color.CornflowerBlue;
-            BtnCategoSeleccionado = tx;
-            CargaClasificaciones(tx.Tag.ToString().ToEntero());
+            boton.BackColor = System.Drawing.Color.CornflowerBlue;
+            BtnCategoSeleccionado = boton;
+            CargaClasificaciones(boton.Tag.ToString().ToEntero());
         }
 
         private void BtnClasif1_Click(object sender, EventArgs e)
         {
             IniciarBtnsPSyCaracteristicas();
-            var tx = (Button)sender;
+            var boton = (Button)sender;
             if ((BtnClasifSeleccionado != null))
             {
                 BtnClasifSeleccionado.BackColor = ModVarsPV.ColorBTNs;
             }
-            tx.BackColor = System.Drawing.Color.CornflowerBlue;
-            BtnClasifSeleccionado = tx;
+            boton.BackColor = System.Drawing.Color.CornflowerBlue;
+            BtnClasifSeleccionado = boton;
             CargaPS(BtnClasifSeleccionado.Tag.ToString().ToEntero());
         }
         private void Btn1_Click(object sender, EventArgs e)
@@ -604,13 +604,13 @@ namespace MivoZo.PV.Views
             {
                 BtnSeleccionado.BackColor = ModVarsPV.ColorBTNs;
             }
-            var tx = (Button)sender;
-            tx.BackColor = System.Drawing.Color.CornflowerBlue;
-            BtnSeleccionado = tx;
+            var boton = (Button)sender;
+            boton.BackColor = System.Drawing.Color.CornflowerBlue;
+            BtnSeleccionado = boton;
 
             using (var PS = new MivoZo.Data.Externa.PV.ClsProductosServicios())
             {
-                if (PS.GetPS(tx.Tag.ToString().ToEntero(), -1, "-1", "-1"))
+                if (PS.GetPS(boton.Tag.ToString().ToEntero(), -1, "-1", "-1"))
                 {
                     using (var Vta = new MivoZo.Data.Externa.PV.ClsVentas())
                     {
@@ -625,12 +625,12 @@ namespace MivoZo.PV.Views
                             // because options and combo children attach to this line.
                             tCveVentaDetalleTerminal = Vta.CveVentaDetalleTerminal;
                             tCvePS = PS.CvePS;
-                            CargaCaracteristicas(tx.Tag.ToString().ToEntero());
+                            CargaCaracteristicas(boton.Tag.ToString().ToEntero());
                             if (PS.EsPaquete)
                             {
                                 // Combo items are created only after the combo line itself was
                                 // added successfully, so they always have a parent line.
-                                CargaPaquete(tx.Tag.ToString().ToEntero());
+                                CargaPaquete(boton.Tag.ToString().ToEntero());
                             }
 
                             // Reloading the grid selects its last row, which fires
@@ -646,24 +646,24 @@ namespace MivoZo.PV.Views
 
         private void btnCaracteristicas1_Click(object sender, EventArgs e)
         {
-            var tx = (Button)sender;
-            var tPV = new MivoZo.Data.Externa.PV.ClsVentas();
+            var boton = (Button)sender;
+            var ventas = new MivoZo.Data.Externa.PV.ClsVentas();
             // The button's colour is the only record of whether the option is applied.
             // CornflowerBlue means it is attached, so a click removes it; any other colour means a
             // click adds it.
-            if (tx.BackColor == System.Drawing.Color.CornflowerBlue)
+            if (boton.BackColor == System.Drawing.Color.CornflowerBlue)
             {
-                tx.BackColor = ModVarsPV.ColorBTNs;
-                if (tPV.RemoveVentasDetallesCaracteristicas(tx.Tag.ToString().ToEntero(), tCvePS, tCveVentaDetalleTerminal))
+                boton.BackColor = ModVarsPV.ColorBTNs;
+                if (ventas.RemoveVentasDetallesCaracteristicas(boton.Tag.ToString().ToEntero(), tCvePS, tCveVentaDetalleTerminal))
                 {
                 }
             }
             else
             {
-                tx.BackColor = System.Drawing.Color.CornflowerBlue;
-                tPV.AddVentasDetallesCaracteristicas(tx.Tag.ToString().ToEntero(), tCvePS, tCveVentaDetalleTerminal);
+                boton.BackColor = System.Drawing.Color.CornflowerBlue;
+                ventas.AddVentasDetallesCaracteristicas(boton.Tag.ToString().ToEntero(), tCvePS, tCveVentaDetalleTerminal);
             }
-            tPV.Dispose();
+            ventas.Dispose();
         }
 
         private void btnPaquete1_Click(object sender, EventArgs e)
@@ -674,20 +674,20 @@ namespace MivoZo.PV.Views
             {
                 BtnPaqueteSeleccionado.BackColor = ModVarsPV.ColorBTNs;
             }
-            var tx = (Button)sender;
-            tx.BackColor = System.Drawing.Color.CornflowerBlue;
-            BtnPaqueteSeleccionado = tx;
+            var boton = (Button)sender;
+            boton.BackColor = System.Drawing.Color.CornflowerBlue;
+            BtnPaqueteSeleccionado = boton;
 
-            String[] tPaquete = tx.Tag.ToString().Split(',');
+            String[] partesTag = boton.Tag.ToString().Split(',');
 
             using (var PS = new MivoZo.Data.Externa.PV.ClsProductosServicios())
             {
-                if (PS.GetPS(tPaquete[0].ToString().ToEntero(), -1, "-1", "-1"))
+                if (PS.GetPS(partesTag[0].ToEntero(), -1, "-1", "-1"))
                 {
                     tCvePS = PS.CvePS;
                     // From here on, option clicks apply to this combo child line instead of the
                     // line last added from the product grid.
-                    tCveVentaDetalleTerminal = tPaquete[1].ToString().ToEntero();
+                    tCveVentaDetalleTerminal = partesTag[1].ToEntero();
                     CargaCaracteristicas(PS.CvePS);
                 }
             }

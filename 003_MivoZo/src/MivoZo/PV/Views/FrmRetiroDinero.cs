@@ -29,7 +29,7 @@ namespace MivoZo.PV.Views
                 MivoZo.Helpers.ModExtensiones.OnError("No existe un corte activo.", "Informacion", new Exception(), MessageBoxIcon.Error, "");
                 btnAceptar.Enabled = false;
             }
-            if (TipoMovimiento_ == 0)
+            if (TipoMovimiento_ == (int)TipoMov.Retiro)
             {
                 this.Text = "Registro de Salidas de Dinero";
                 gbTipoEntradaSalida.Text = "SALIDAS DE EFECTIVO";
@@ -86,7 +86,7 @@ namespace MivoZo.PV.Views
                 {
                     // Only type 0 (a withdrawal) is capped by the cash on hand; deposits of any
                     // positive amount pass this check.
-                    if(MovimientoCaja.TipoMovimiento == 0 && Cantidad > ImporteEnCaja)
+                    if(MovimientoCaja.TipoMovimiento == (int)TipoMov.Retiro && Cantidad > ImporteEnCaja)
                     {
                         MessageBox.Show("Supera el Monto Total en Caja que debe ser: " + ImporteEnCaja.ToString("C"));
                         return;

@@ -371,7 +371,7 @@ namespace MivoZo.Data.Externa.PV
         /// </summary>
         public string EnLetras(double Valor)
         {
-            int long1, parte;
+            int DigitosRestantes, Posicion;
             string Leyenda, Num, Centavos, ClaveDecimales;
             string NumLetra = "";
             Leyenda = string.Empty;
@@ -380,20 +380,20 @@ namespace MivoZo.Data.Externa.PV
 
             // The digits are split from the default ToString() text at ".", so a culture whose
             // decimal separator is a comma puts every digit into the integer part.
-            string Parte11 = Valor.ToString();
-            Parte11 = Strings.Trim(Parte11);
+            string ValorTexto = Valor.ToString();
+            ValorTexto = Strings.Trim(ValorTexto);
 
             ClaveDecimales = "N";
             // Characters before "." go to Num and characters after it go to Centavos. A minus sign
             // is removed from Num afterwards so it is not read as a digit place.
-            for (int i = 1; i <= Strings.Len(Parte11); i++)
+            for (int i = 1; i <= Strings.Len(ValorTexto); i++)
             {
-                if (Strings.Mid(Parte11, i, 1) == ".")
+                if (Strings.Mid(ValorTexto, i, 1) == ".")
                     ClaveDecimales = "S";
                 else if (ClaveDecimales == "N")
-                    Num += Strings.Mid(Parte11, i, 1);
+                    Num += Strings.Mid(ValorTexto, i, 1);
                 else
-                    Centavos += Strings.Mid(Parte11, i, 1);
+                    Centavos += Strings.Mid(ValorTexto, i, 1);
             }
 
             Num = Num.TrimStart('-');
@@ -407,24 +407,24 @@ namespace MivoZo.Data.Externa.PV
             // digit", which suppresses the units word after diez to quince and after round tens.
             ClaveDecimales = "N";
 
-            if (Conversion.Val(Parte11) >= -999999999d & Conversion.Val(Parte11) <= 999999999d)
+            if (Conversion.Val(ValorTexto) >= -999999999d & Conversion.Val(ValorTexto) <= 999999999d)
             {
-                // long1 is the number of digits still to read, counting down from the leftmost
-                // digit, and parte is that digit's 1-based position. Positions 3/6/9 are hundreds,
-                // 2/5/8 are tens and 1/4/7 are units of each group.
-                for (long1 = Strings.Len(Num); long1 >= 1; long1--)
+                // DigitosRestantes is the number of digits still to read, counting down from the
+                // leftmost digit, and Posicion is that digit's 1-based position. Positions 3/6/9 are
+                // hundreds, 2/5/8 are tens and 1/4/7 are units of each group.
+                for (DigitosRestantes = Strings.Len(Num); DigitosRestantes >= 1; DigitosRestantes--)
                 {
-                    parte = Strings.Len(Num) - (long1 - 1);
-                    switch (long1)
+                    Posicion = Strings.Len(Num) - (DigitosRestantes - 1);
+                    switch (DigitosRestantes)
                     {
                         case 3:
                         case 6:
                         case 9:
-                            switch (Strings.Mid(Num, parte, 1))
+                            switch (Strings.Mid(Num, Posicion, 1))
                             {
                                 case "1":
                                     // Exactly 100 of a group is "cien"; 101 to 199 use "ciento".
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0" & Strings.Mid(Num, parte + 2, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0" & Strings.Mid(Num, Posicion + 2, 1) == "0")
                                         Leyenda += "cien ";
                                     else
                                         Leyenda += "ciento ";
@@ -459,49 +459,49 @@ namespace MivoZo.Data.Externa.PV
                         case 2:
                         case 5:
                         case 8:
-                            switch (Strings.Mid(Num, parte, 1))
+                            switch (Strings.Mid(Num, Posicion, 1))
                             {
                                 case "1":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "diez ";
                                     }
-                                    if (Strings.Mid(Num, parte + 1, 1) == "1")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "1")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "once ";
                                     }
-                                    if (Strings.Mid(Num, parte + 1, 1) == "2")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "2")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "doce ";
                                     }
-                                    if (Strings.Mid(Num, parte + 1, 1) == "3")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "3")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "trece ";
                                     }
-                                    if (Strings.Mid(Num, parte + 1, 1) == "4")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "4")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "catorce ";
                                     }
-                                    if (Strings.Mid(Num, parte + 1, 1) == "5")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "5")
                                     {
                                         ClaveDecimales = "S";
                                         Leyenda += "quince ";
                                     }
                                     // For 16 to 19 the prefix "dieci" is joined with the units
                                     // word that follows, as in 17 = "dieci" + "siete ".
-                                    if (ModExtensiones.Mid(Num, parte + 1, 1).ToEntero() > 5)
+                                    if (ModExtensiones.Mid(Num, Posicion + 1, 1).ToEntero() > 5)
                                     {
                                         ClaveDecimales = "N";
                                         Leyenda += "dieci";
                                     }
                                     break;
                                 case "2":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "veinte ";
                                         ClaveDecimales = "S";
@@ -515,7 +515,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "3":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "treinta ";
                                         ClaveDecimales = "S";
@@ -527,7 +527,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "4":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "cuarenta ";
                                         ClaveDecimales = "S";
@@ -539,7 +539,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "5":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "cincuenta ";
                                         ClaveDecimales = "S";
@@ -551,7 +551,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "6":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "sesenta ";
                                         ClaveDecimales = "S";
@@ -563,7 +563,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "7":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "setenta ";
                                         ClaveDecimales = "S";
@@ -575,7 +575,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "8":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "ochenta ";
                                         ClaveDecimales = "S";
@@ -587,7 +587,7 @@ namespace MivoZo.Data.Externa.PV
                                     }
                                     break;
                                 case "9":
-                                    if (Strings.Mid(Num, parte + 1, 1) == "0")
+                                    if (Strings.Mid(Num, Posicion + 1, 1) == "0")
                                     {
                                         Leyenda += "noventa ";
                                         ClaveDecimales = "S";
@@ -604,7 +604,7 @@ namespace MivoZo.Data.Externa.PV
                         case 1:
                         case 4:
                         case 7:
-                            switch (Strings.Mid(Num, parte, 1))
+                            switch (Strings.Mid(Num, Posicion, 1))
                             {
                                 case "1":
                                     if (ClaveDecimales == "N")
@@ -612,7 +612,7 @@ namespace MivoZo.Data.Externa.PV
                                         // One in the final units place is "uno"; in the thousands
                                         // or millions place it is "un", as in "un mil", "un
                                         // millón".
-                                        if (long1 == 1)
+                                        if (DigitosRestantes == 1)
                                             Leyenda += "uno ";
                                         else
                                             Leyenda += "un ";
@@ -656,9 +656,9 @@ namespace MivoZo.Data.Externa.PV
 
                     // "mil" follows the thousands group (the three digits ending at this one) unless
                     // a millions amount has it all zeros, as 2,000,500.
-                    if (long1 == 4 && (Strings.Len(Num) <= 6 || Strings.Mid(Num, parte - 2, 3) != "000"))
+                    if (DigitosRestantes == 4 && (Strings.Len(Num) <= 6 || Strings.Mid(Num, Posicion - 2, 3) != "000"))
                         Leyenda += "mil ";
-                    if (long1 == 7)
+                    if (DigitosRestantes == 7)
                     {
                         // Singular "millón" is used only for a seven-digit number that starts with
                         // 1; every other millions amount uses "millones".
@@ -673,13 +673,13 @@ namespace MivoZo.Data.Externa.PV
                 // sign are returned in upper case, and the other cases keep lower case.
                 if (Centavos != "")
                 {
-                    // A leading "-" in Parte11 is detected here to prefix "menos".
-                    if (Strings.Mid(Parte11, 1, 1) == "-")
+                    // A leading "-" in ValorTexto is detected here to prefix "menos".
+                    if (Strings.Mid(ValorTexto, 1, 1) == "-")
                         NumLetra = "menos " + Leyenda + "con " + Centavos + "/100 M.N.";
                     else
                         NumLetra = Leyenda + "con " + Centavos + "/100 M.N.";
                 }
-                else if (Strings.Mid(Parte11, 1, 1) == "-")
+                else if (Strings.Mid(ValorTexto, 1, 1) == "-")
                     NumLetra = "menos " + Leyenda;
                 else
                     NumLetra = Strings.UCase(Leyenda);

@@ -26,9 +26,9 @@ namespace MivoZo.Data.Externa.PV
                 datos = proxy.GetProcesos();
                 if (datos.Tabla.Rows.Count > 0)
                 {
-                    DataRow Rows = datos.Tabla.Rows[0];
-                    CveProceso = Rows["CveProceso"].ToString().ToEntero();
-                    Descripcion = Rows["Descripcion"].ToString();
+                    DataRow fila = datos.Tabla.Rows[0];
+                    CveProceso = fila["CveProceso"].ToString().ToEntero();
+                    Descripcion = fila["Descripcion"].ToString();
                 }
                 Respuesta = true;
             }

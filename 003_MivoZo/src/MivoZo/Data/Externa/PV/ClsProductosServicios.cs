@@ -47,25 +47,25 @@ namespace MivoZo.Data.Externa.PV
                 datos = proxy.GetPS(CvePS, CveClasificacion, Codigo, PS);
                 if (datos.Tabla.Rows.Count == 1)
                 {
-                    var Rows = datos.Tabla.Rows[0];
-                    this.CvePS = Rows["CvePS"].ToString().ToEntero();
-                    this.PS = Rows["PS"].ToString();
-                    this.Codigo = Rows["Codigo"].ToString();
+                    var fila = datos.Tabla.Rows[0];
+                    this.CvePS = fila["CvePS"].ToString().ToEntero();
+                    this.PS = fila["PS"].ToString();
+                    this.Codigo = fila["Codigo"].ToString();
                     // ToDecimal(1) is given 1 as its argument; what that argument controls is set
                     // in the helper.
-                    Precio = Rows["Precio"].ToString().ToDecimal(1);
-                    this.CveClasificacion = Rows["CveClasificacion"].ToString().ToEntero();
-                    CveUnidadMedida = Rows["CveUnidadMedida"].ToString().ToEntero();
+                    Precio = fila["Precio"].ToString().ToDecimal(1);
+                    this.CveClasificacion = fila["CveClasificacion"].ToString().ToEntero();
+                    CveUnidadMedida = fila["CveUnidadMedida"].ToString().ToEntero();
                     // A stored IVA of -1 means "use the configured general-client rate"
                     // (ModVarsPV.IVAClientePG).
-                    IVA = Rows["IVA"].ToString().ToDecimal(1) == -1 ? ModVarsPV.IVAClientePG : Rows["IVA"].ToString().ToDecimal(1);
-                    RetIVA = Rows["RetIVA"].ToString().ToDecimal(1);
-                    MargenGanancia = Rows["MargenGanancia"].ToString().ToDecimal(1);
+                    IVA = fila["IVA"].ToString().ToDecimal(1) == -1 ? ModVarsPV.IVAClientePG : fila["IVA"].ToString().ToDecimal(1);
+                    RetIVA = fila["RetIVA"].ToString().ToDecimal(1);
+                    MargenGanancia = fila["MargenGanancia"].ToString().ToDecimal(1);
                     // The Estado column is text here, and only the exact value "Activo" counts as
                     // active.
-                    Estado = Rows["Estado"].ToString() == "Activo";
-                    AplicaParaVenta = Rows["AplicaParaVenta"].ToString().ToBool();
-                    EsPaquete = Rows["EsPaquete"].ToString().ToBool();
+                    Estado = fila["Estado"].ToString() == "Activo";
+                    AplicaParaVenta = fila["AplicaParaVenta"].ToString().ToBool();
+                    EsPaquete = fila["EsPaquete"].ToString().ToBool();
                 }
                 Respuesta = true;
             }

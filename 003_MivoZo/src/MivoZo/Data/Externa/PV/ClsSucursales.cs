@@ -25,10 +25,10 @@ namespace MivoZo.Data.Externa.PV
                 datos = proxy.GetSucursales();
                 if (datos.Tabla.Rows.Count > 0)
                 {
-                    DataRow Rows = datos.Tabla.Rows[0];
-                    CveSucursal = Rows["CveSucursal"].ToString().ToEntero();
-                    Sucursal = Rows["Sucursal"].ToString();
-                    Serie = Rows["Serie"].ToString();
+                    DataRow fila = datos.Tabla.Rows[0];
+                    CveSucursal = fila["CveSucursal"].ToString().ToEntero();
+                    Sucursal = fila["Sucursal"].ToString();
+                    Serie = fila["Serie"].ToString();
                 }
                 Respuesta = true;
             }

@@ -27,10 +27,10 @@ namespace MivoZo.Data.Externa.PV
                 datos = proxy.GetUsuariosProcesos(CveProceso, CveUsuario);
                 if (datos.Tabla.Rows.Count > 0)
                 {
-                    DataRow Rows = datos.Tabla.Rows[0];
-                    this.CveUsuario = Rows["CveUsuario"].ToString().ToEntero();
-                    this.CveProceso = Rows["CveProceso"].ToString().ToEntero();
-                    this.Permitir = Rows["Permitir"].ToString().ToEntero();
+                    DataRow fila = datos.Tabla.Rows[0];
+                    this.CveUsuario = fila["CveUsuario"].ToString().ToEntero();
+                    this.CveProceso = fila["CveProceso"].ToString().ToEntero();
+                    this.Permitir = fila["Permitir"].ToString().ToEntero();
                 }
                 Respuesta = true;
             }

@@ -9,13 +9,22 @@ namespace MivoZo.Helpers
     /// </summary>
     public class Servicecon
     {
+        /// <summary>
+        /// A new client of the system service, with ContextoWCF on its endpoint.
+        /// </summary>
+        private static SystemServiceClient Cliente()
+        {
+            SystemServiceClient cliente = new SystemServiceClient();
+            cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+            return cliente;
+        }
+
         public static ResponseLogin Login(string usuario, string password, int CveEmpresa)
         {
             try
             {
                 // A new client is created on every call and is never closed here.
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 RequestLogin peticion = new RequestLogin();
 
                 peticion.UserName = usuario;
@@ -35,8 +44,7 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.CambiarEmpresa(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
@@ -50,8 +58,7 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.GetChecadores(CveUsuario, cveSubProyecto, CveEmpresa);
             }
 
@@ -64,8 +71,7 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.GETPersonal(CveUsuario, CveEmpresa, cveSubProyecto);
             }
 
@@ -78,8 +84,7 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.UpChecadorEmpleado(CveUsuario, CveEmpresa, CvePersonal, CveChecadores);
             }
 
@@ -92,8 +97,7 @@ namespace MivoZo.Helpers
         {
             try
             {
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.SetEmpleadoHuella(CveUsuario, CveEmpresa, CvePersonal, Huella);
             }
 
@@ -114,8 +118,7 @@ namespace MivoZo.Helpers
                 peticion.CveSubProyecto = -1;
                 peticion.CveEmpresa = CveEmpresa;
                 peticion.CveEstatus = -1;
-                SystemServiceClient cliente = new SystemServiceClient();
-                cliente.Endpoint.EndpointBehaviors.Add(new ContextoWCF());
+                SystemServiceClient cliente = Cliente();
                 return cliente.GetSubProyectos(CveUsuario, CveEmpresa, peticion);
             }
 

@@ -71,6 +71,8 @@ namespace DrareTor.Tests
             var local = Checador.GETPersonal(11, -1).Single(x => x.CvePersonal == 102);
             var remoto = servicio.DatosSigApi.Personal.Single(x => x.CvePersonal == 102);
             Assert.Equal(new[] { 1, 102, 1, 102 }, new[] { local.CveChecador, local.ChecadorID, remoto.CveChecador, remoto.ChecadorID });
+            // SIGAPI no conoce al personal 999: lo rechaza y el servicio lo dice.
+            Assert.False(Checador.SetPersonalChecador(new List<RequestPersonalChecadorUp> { new RequestPersonalChecadorUp { CvePersonal = 999, cveChecador = 1, checadorID = 999 } }, -1));
         }
 
         [Fact]

@@ -100,16 +100,17 @@ namespace DrareTor.Servicios
 
         public bool SetPersonalChecador(List<RequestPersonalChecadorUp> empleados, int CveEmpresa = -1)
         {
-
+            bool enviado = false;
             using (Helpers.GARVOVANSqlite.SqlLiteBase db = new Helpers.GARVOVANSqlite.SqlLiteBase())
             {
                 DrareTor.Conexion.Local.RHRepository rh = new DrareTor.Conexion.Local.RHRepository(db);
-                // A failure sending to the central HR system is ignored so the local assignments
-                // are still saved.
+                // A failure sending to the central HR system doesn't stop the local assignments
+                // from being saved, but it is reported as false.
                 try
                 {
                     DrareTor.Conexion.SIG.RHSIG SigRH = new DrareTor.Conexion.SIG.RHSIG("");
-                    SigRH.UpPersonalChecador(empleados);
+                    var respuesta = SigRH.UpPersonalChecador(empleados);
+                    enviado = respuesta != null && respuesta.IsSuccess;
                 }
                 catch { }
                 foreach (var emp in empleados)
@@ -117,8 +118,8 @@ namespace DrareTor.Servicios
                     rh.UPPersonalChecador(emp.CvePersonal, emp.cveChecador, emp.checadorID);
                 }
             }
-            // Always reports true, whatever happened remotely or locally.
-            return true;
+            // True only when the central HR system took the assignments.
+            return enviado;
         }
         public SIGAPI.Models.Request.ResponseLogin Login(SIGAPI.RequestLogin parames)
         {

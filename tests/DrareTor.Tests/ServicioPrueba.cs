@@ -80,7 +80,7 @@ namespace DrareTor.Tests
             return fabrica.CreateChannel();
         }
 
-        private static int PuertoLibre()
+        internal static int PuertoLibre()
         {
             var escucha = new TcpListener(IPAddress.Loopback, 0);
             escucha.Start();

@@ -526,7 +526,7 @@ namespace DrareTor.Helpers
                     }
                     if (i == 4)
                     {
-                        if (Mid(letrasnumero, 4, 1) != "0" || (Mid(letrasnumero, 4, 1) == "0" && letrasnumero.Length == 4) || (Mid(letrasnumero, 5, 1) != "0" && letrasnumero.Length == 5) || (Mid(letrasnumero, 6, 1) != "0" && letrasnumero.Length == 6) || (Mid(letrasnumero, 5, 1) == "0" && letrasnumero.Length == 7) | (Mid(letrasnumero, 5, 1) == "0" && Mid(letrasnumero, 4, 1) == "0" && letrasnumero.Length <= 5) || (Mid(letrasnumero, 6, 1) == "0" && Mid(letrasnumero, 5, 1) == "0" && Mid(letrasnumero, 4, 1) == "0" && letrasnumero.Length <= 6) || (Mid(letrasnumero, 7, 1) == "0" && Mid(letrasnumero, 6, 1) == "0" && Mid(letrasnumero, 5, 1) == "0" && Mid(letrasnumero, 4, 1) == "0" && (letrasnumero.Length < 7)) | (Mid(letrasnumero, 8, 1) == "0" && Mid(letrasnumero, 7, 1) == "0" && Mid(letrasnumero, 6, 1) == "0" && Mid(letrasnumero, 5, 1) == "0" && Mid(letrasnumero, 4, 1) == "0" && (letrasnumero.Length < 8)) || (Mid(letrasnumero, 3, 1) != "0" && letrasnumero.Length == 7) || (Mid(letrasnumero, 3, 1) != "0" && letrasnumero.Length == 8) || (Mid(letrasnumero, 8, 1) == "0" && Mid(letrasnumero, 8, 1) == "0" && Mid(letrasnumero, 7, 1) == "0" && Mid(letrasnumero, 6, 1) == "0" && Mid(letrasnumero, 5, 1) == "0" && Mid(letrasnumero, 4, 1) == "0" && letrasnumero.Length == 9))
+                        if (letrasnumero.Length <= 6 || Mid(letrasnumero, x - 2, 3) != "000")
                         {
                             sb.Append("mil ");
                         }
@@ -664,11 +664,15 @@ namespace DrareTor.Helpers
                 }
 
 
-                using (Stream stream = httpRequest.GetRequestStream())
+                // A GET carries no body.
+                if (metodo != requestMethod.GET)
                 {
-                    using (StreamWriter streamWriter = new StreamWriter(stream))
+                    using (Stream stream = httpRequest.GetRequestStream())
                     {
-                        streamWriter.Write(body);
+                        using (StreamWriter streamWriter = new StreamWriter(stream))
+                        {
+                            streamWriter.Write(body);
+                        }
                     }
                 }
 

@@ -77,6 +77,56 @@ namespace MivoZo.Tests
         }
 
         [Fact]
+        public void DividirCuenta_SinLeerLaCuenta_NoSeDaPorDividida()
+        {
+            int cuenta = DatosPV.AbreCuenta("D2", (1, 1, 18), (4, 1, 25));
+            DialogResult resultado = DialogResult.None;
+
+            Servicios.EnPantalla(() =>
+            {
+                using (var frm = new FrmDividirCuenta(cuenta))
+                {
+                    frm.Show();
+                    DatosPV.Invoca(frm, "DGVDividir_CellContentClick", null, new DataGridViewCellEventArgs(0, 0));
+                    DatosPV.Invoca(frm, "BtnDividir1_Click", null, System.EventArgs.Empty);
+                    // The service stops answering before Aceptar.
+                    ModVarsPV.RutaWCF = "http://localhost:1/WCF/";
+                    try
+                    {
+                        DatosPV.Invoca(frm, "BtnAceptar_Click", null, System.EventArgs.Empty);
+                    }
+                    finally
+                    {
+                        ModVarsPV.RutaWCF = "http://localhost:8000/WCF/";
+                    }
+                    resultado = frm.DialogResult;
+                }
+            });
+            Assert.NotEqual(DialogResult.OK, resultado);
+        }
+
+        [Fact]
+        public void Mesero_SinPermisoDeEliminar_LaPrimeraLineaEnviadaQuedaBloqueada()
+        {
+            int cuenta = DatosPV.AbreCuenta("M3", (1, 1, 18), (4, 1, 25));
+            using (var pv = DatosPV.Cliente())
+                pv.UpdateEstatusEntregaVentaDetalle(cuenta, -1, ClsVentasEstatusEntrega.Todas, ClsVentasEstatusEntrega.Solicitado);
+
+            Assert.Empty(Servicios.EnPantalla(() =>
+            {
+                using (var frm = new FrmMesero(cuenta, 6, false, false))
+                {
+                    frm.Show();
+                    var grid = DatosPV.Control<DataGridView>(frm, "DGV");
+                    grid.ClearSelection();
+                    grid.Rows[0].Selected = true;
+                    DatosPV.Invoca(frm, "DGV_CellClick", null, new DataGridViewCellEventArgs(0, 0));
+                    Assert.False(DatosPV.Control<Control>(frm, "BtnEliminar").Enabled);
+                }
+            }));
+        }
+
+        [Fact]
         public void Mesero_MarcaLasLineasEnviadasYEnPreparacion()
         {
             int cuenta = DatosPV.AbreCuenta("M1", (1, 1, 18), (4, 1, 25), (5, 1, 30));

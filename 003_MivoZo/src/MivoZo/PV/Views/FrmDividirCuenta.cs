@@ -204,8 +204,7 @@ namespace MivoZo.PV.Views
                 {
                     CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, $"{Cuenta}-1", UsuarioActual.CveUsuario);
                     // A negative id means the copy was not created. Because error is never reset,
-                    // this list and every later list skip DivideVenta, although later copies are
-                    // still requested.
+                    // this list skips DivideVenta and no later copy is requested.
                     if (CveVentaTerminalCopia < 0)
                         error = true;
 
@@ -222,7 +221,7 @@ namespace MivoZo.PV.Views
                     }
                 }
 
-                if (DGVDividir2.Rows.Count > 0)
+                if (!error && DGVDividir2.Rows.Count > 0)
                 {
                     CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, Cuenta + "-2", UsuarioActual.CveUsuario);
                     if (CveVentaTerminalCopia < 0)
@@ -240,7 +239,7 @@ namespace MivoZo.PV.Views
                     }
                 }
 
-                if (DGVDividir3.Rows.Count > 0)
+                if (!error && DGVDividir3.Rows.Count > 0)
                 {
                     CveVentaTerminalCopia = Ventas.AddVentaCopia(tCveVentaTerminal, Cuenta + "-3", UsuarioActual.CveUsuario);
                     if (CveVentaTerminalCopia < 0)
@@ -260,6 +259,8 @@ namespace MivoZo.PV.Views
                 DGVDividir.AutoGenerateColumns = false;
                 DGVDividir.DataSource = DtInicial;
             }
+            else
+                error = true;
             Ventas.Dispose();
 
             if (error == true)

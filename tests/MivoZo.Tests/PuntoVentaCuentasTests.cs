@@ -166,6 +166,42 @@ namespace MivoZo.Tests
         }
 
         [Fact]
+        public void Mesero_OpcionesYComboDeMasDeUnaPagina_SeOfrecenYSeAgreganTodos()
+        {
+            // Taco de suadero with nine options, and a combo of twelve tacos.
+            using (var bd = new System.Data.SQLite.SQLiteConnection($"Data Source={DrareTor.Helpers.GlobalVars.FilesDir}PuntoVenta.db"))
+            {
+                bd.Open();
+                new System.Data.SQLite.SQLiteCommand(@"INSERT INTO PSCaracteristicas (CvePSCaracteristica, CvePS, Caracteristica) VALUES (90, 2, 'Salsa');
+                    INSERT INTO PSCaracteristicasOpciones (CvePSCaracteristica, Opcion) VALUES " + string.Join(", ", Enumerable.Range(1, 9).Select(n => $"(90, 'Salsa {n}')")) + @";
+                    INSERT INTO PS (CvePS, PS, Codigo, Precio, CveClasificacion, CveUnidadMedida, IVA, EsPaquete) VALUES (90, 'Combo 12 tacos', 'CMB-12', 200, 5, 1, 0.16, 1);
+                    INSERT INTO PSPaquetes (CvePSPaquete, CvePS, Cantidad) VALUES (90, 1, 12);", bd).ExecuteNonQuery();
+            }
+            int cve = DatosPV.AbreCuenta("Paginas");
+            var opciones = new System.Collections.Generic.List<string>();
+
+            Servicios.EnPantalla(() =>
+            {
+                using (var mesero = new FrmMesero(cve, 6, false))
+                {
+                    mesero.Show();
+                    Captura(mesero, "Alimentos", "Tacos", "Taco de suadero");
+                    for (int pagina = 1; pagina <= 2; pagina++)
+                    {
+                        opciones.AddRange(Todos(mesero).OfType<Button>().Where(b => b.Visible && b.Name.StartsWith("btnCaracteristicas")).Select(b => b.Text));
+                        Clic(mesero, "btnAdelantarCaracteristicas");
+                    }
+                    Captura(mesero, "Combos", "Combos", "Combo 12 tacos");
+                }
+            });
+
+            Assert.Equal(Enumerable.Range(1, 9).Select(n => $"Salsa {n}"), opciones.OrderBy(o => o));
+            var lineas = Detalle(cve).Rows.Cast<DataRow>().ToList();
+            var combo = lineas.Single(l => l["PS"].ToString() == "Combo 12 tacos");
+            Assert.Equal(12, lineas.Count(l => l["CveVentaDetalleTerminalPadre"].ToString() == combo["CveVentaDetalleTerminal"].ToString()));
+        }
+
+        [Fact]
         public void CambiarMesaYMesero_MuevenLaCuenta()
         {
             int cve = DatosPV.AbreCuenta("Cambios", (Refresco, 1, 25));

@@ -352,7 +352,7 @@ namespace MivoZo.PV.Views
         /// <param name="indice"></param>
         private void CargaCaracteristicasBTNs(int indice)
         {
-            // Same page mapping with seven option buttons. Atrasar is enabled for any indice other
+            // Same page mapping with eight option buttons. Atrasar is enabled for any indice other
             // than 1.
             int Ciclo = 1 - indice + 1;
             btnAtrasarCaracteristicas.Enabled = Ciclo == 1 ? false : true;
@@ -360,7 +360,7 @@ namespace MivoZo.PV.Views
             foreach (DataRow Fila in dtPSCaracteristicas.Rows)
             {
                 panelPSCaracteristicas.Visible = true;
-                if (Ciclo > 0 & Ciclo <= 7)
+                if (Ciclo > 0 & Ciclo <= 8)
                 {
                     if (Controls.Find($"btnCaracteristicas{Ciclo}", true).Length > 0)
                     {
@@ -380,7 +380,7 @@ namespace MivoZo.PV.Views
                 }
             }
 
-            for (int i = Ciclo; i <= 7; i++)
+            for (int i = Ciclo; i <= 8; i++)
             {
                 if (Controls.Find($"btnCaracteristicas{Ciclo}", true).Length > 0)
                 {
@@ -427,39 +427,35 @@ namespace MivoZo.PV.Views
             foreach (DataRow Fila in dtPSPaquetes.Rows)
             {
                 panelPSPaquetes.Visible = true;
-                if (Ciclo > 0 & Ciclo <= 10)
+                // Each combo row is inserted once per unit of Cantidad as a separate line
+                // of quantity 1 with zero price and tax. For example, Cantidad 3 gives
+                // three lines and three buttons. The last argument ties each line to the
+                // combo's own line, which Btn1_Click stores in tCveVentaDetalleTerminal
+                // before calling CargaPaquete. Units past the ten buttons are inserted too.
+                for (int i = 1, tCantidad = Fila["Cantidad"].ToString().ToEntero(); i <= tCantidad; i++)
                 {
-                    if (Controls.Find($"btnPaquete{Ciclo}", true).Length > 0)
+                    var Vta = new MivoZo.Data.Externa.PV.ClsVentas();
+                    if (Vta.AddVentaDetalle(tCveVentaTerminal, Fila["CvePS"].ToString().ToEntero(), 1, Fila["CveUnidadMedida"].ToString().ToEntero(), 0d, 0d, 0d, "", 0d, 0, ComandaOrden, 0d, true, tCveVentaDetalleTerminal))
                     {
-                        // Each combo row is inserted once per unit of Cantidad as a separate line
-                        // of quantity 1 with zero price and tax. For example, Cantidad 3 gives
-                        // three lines and three buttons. The last argument ties each line to the
-                        // combo's own line, which Btn1_Click stores in tCveVentaDetalleTerminal
-                        // before calling CargaPaquete.
-                        for (int i = 1, tCantidad = Fila["Cantidad"].ToString().ToEntero(); i <= tCantidad; i++)
+                        if (Ciclo > 0 & Ciclo <= 10 && Controls.Find($"btnPaquete{Ciclo}", true).Length > 0)
                         {
-                            var Vta = new MivoZo.Data.Externa.PV.ClsVentas();
-                            if (Vta.AddVentaDetalle(tCveVentaTerminal, Fila["CvePS"].ToString().ToEntero(), 1, Fila["CveUnidadMedida"].ToString().ToEntero(), 0d, 0d, 0d, "", 0d, 0, ComandaOrden, 0d, true, tCveVentaDetalleTerminal))
-                            {
-                                var Ctrl = Controls.Find($"btnPaquete{Ciclo}", true)[0];
-                                Ctrl.BackColor = ModVarsPV.ColorBTNs;
-                                Ctrl.Text = Fila["PS"].ToString().ToUpper();
+                            var Ctrl = Controls.Find($"btnPaquete{Ciclo}", true)[0];
+                            Ctrl.BackColor = ModVarsPV.ColorBTNs;
+                            Ctrl.Text = Fila["PS"].ToString().ToUpper();
 
-                                Ctrl.Visible = true;
-                                // The tag packs "CvePS,CveVentaDetalleTerminal". btnPaquete1_Click
-                                // splits it on the comma and reads index 0 and index 1, so neither
-                                // part may contain a comma.
-                                Ctrl.Tag = $"{Fila["CvePS"]},{Vta.CveVentaDetalleTerminal}";
-                                Ciclo++;
-                            }
-                            Vta.Dispose();
+                            Ctrl.Visible = true;
+                            // The tag packs "CvePS,CveVentaDetalleTerminal". btnPaquete1_Click
+                            // splits it on the comma and reads index 0 and index 1, so neither
+                            // part may contain a comma.
+                            Ctrl.Tag = $"{Fila["CvePS"]},{Vta.CveVentaDetalleTerminal}";
                         }
+                        else
+                        {
+                            btnAdelantarPaquete.Enabled = true;
+                        }
+                        Ciclo++;
                     }
-                }
-                else
-                {
-                    btnAdelantarPaquete.Enabled = true;
-                    Ciclo++;
+                    Vta.Dispose();
                 }
             }
 
@@ -771,9 +767,8 @@ namespace MivoZo.PV.Views
 
         private void DGV_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only rows with index 1 or more are handled. The header (-1) and the first row (0)
-            // leave the buttons as SelectionChanged set them.
-            if (e.RowIndex > 0)
+            // Every row is handled. The header (-1) leaves the buttons as SelectionChanged set them.
+            if (e.RowIndex >= 0)
             {
                 DGV.ClearSelection();
                 DGV.Rows[e.RowIndex].Selected = true;
